@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+/// <summary>
+/// Answers the modal dialogs the program opens while a test drives it, on whatever thread they open.
+/// </summary>
+internal sealed class Ui : IDisposable
+{
+    private readonly DialogResult answer;
+    private readonly Action<Form> onForm;
+    private readonly HashSet<Form> seen = new HashSet<Form>();
+    private readonly System.Threading.Timer timer;
+    public readonly List<string> Texts = new List<string>();
+
+    private Ui(DialogResult answer, Action<Form> onForm)
+    {
+        this.answer = answer;
+        this.onForm = onForm;
+        timer = new System.Threading.Timer(poll, null, 100, 100);
+    }
+
+    /// <summary>Until disposed, every message box is answered with answer and its text kept in Texts; any other modal form goes to onForm.</summary>
+    public static Ui Answer(DialogResult answer = DialogResult.OK, Action<Form> onForm = null)
+    {
+        return new Ui(answer, onForm);
+    }
+
+    /// <summary>Runs action, answering the message boxes it opens; returns their texts.</summary>
+    public static List<string> Alerts(Action action, DialogResult answer = DialogResult.OK, Action<Form> onForm = null)
+    {
+        using (Ui ui = Answer(answer, onForm))
+        {
+            action();
+            return ui.Texts;
+        }
+    }
+
+    /// <summary>Pumps the message loop until cond holds or the time is up.</summary>
+    public static bool WaitFor(Func<bool> cond, int seconds = 60)
+    {
+        DateTime end = DateTime.Now.AddSeconds(seconds);
+        while (!cond())
+        {
+            if (DateTime.Now > end)
+                return false;
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
+        return true;
+    }
+
+    private void poll(object state)
+    {
+        Form[] forms;
+        try
+        {
+            forms = Application.OpenForms.Cast<Form>().ToArray();
+        }
+        catch (InvalidOperationException)
+        {
+            return;
+        }
+        foreach (Form form in forms)
+        {
+            if (!form.Modal || !form.Visible || !form.IsHandleCreated)
+                continue;
+            lock (seen)
+            {
+                if (!seen.Add(form))
+                    continue;
+            }
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (text != null)
+            {
+                lock (Texts)
+                    Texts.Add((string)text.GetValue(form));
+                form.BeginInvoke((Action)(() => form.DialogResult = answer));
+            }
+            else if (onForm != null)
+            {
+                Form modal = form;
+                form.BeginInvoke((Action)(() => onForm(modal)));
+            }
+        }
+    }
+
+    public void Dispose()
+    {
+        timer.Dispose();
+    }
+}
