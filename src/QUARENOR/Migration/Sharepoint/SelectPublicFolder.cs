@@ -1294,7 +1294,7 @@ namespace QUARENOR.Migration.Sharepoint
                 }
                 if (refString.Contains('|'))
                 {
-                    refString = refString.Replace('}', ' ');
+                    refString = refString.Replace('|', ' ');
                 }
                 if (refString.Contains('}'))
                 {
