@@ -219,9 +219,9 @@ namespace QUARENOR.Migration.Sharepoint
             }
 
             bool isSharePointUrl;
-            // The returned bool is not consulted. Only the out flag decides whether the picked
+            // The returned Error is not consulted. Only the out flag decides whether the picked
             // path is a site, which is refused because the target must be a library or folder.
-            bool result = SharepointLibrary.SharepointConnector.IsSiteUrl(SharepointLibrary.SharepointConnector.UserName,
+            var result = SharepointLibrary.SharepointConnector.IsSiteUrl(SharepointLibrary.SharepointConnector.UserName,
                                                      SharepointLibrary.SharepointConnector.Password, lbl_selectedPath.Text, out isSharePointUrl);
             if (isSharePointUrl)
             {
@@ -888,6 +888,162 @@ namespace QUARENOR.Migration.Sharepoint
         private void treeView_SharePoint_MouseUp(object sender, MouseEventArgs e)
         {
         }
+
+        /// <summary>
+        /// Loads the clicked node, its children into the tree and its files into the grid, and
+        /// makes its URL the picked path. A right click then opens the node's menu.
+        /// </summary>
+        private void treeView_SharePoint_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            parentNode = e.Node;
+            treeView_SharePoint.SelectedNode = e.Node;
+            loadNode(e.Node);
+            if (e.Button == MouseButtons.Right)
+            {
+                showPopup(e);
+            }
+        }
+
+        private void loadNode(TreeNode node)
+        {
+            try
+            {
+                ObjectHolder.NodeData nodeData = (ObjectHolder.NodeData)node.Tag;
+                XmlNode siteCollectionNode;
+                bool result;
+                SharepointLibrary.SharepointConnector.GetHierarchy(SharepointLibrary.SharepointConnector.UserName,
+                                                         SharepointLibrary.SharepointConnector.Password, nodeData.URL, out siteCollectionNode, out result);
+                if (result)
+                {
+                    UpdateTreeAndGridView(node, siteCollectionNode, nodeData.URL);
+                }
+                lbl_selectedPath.Text = nodeData.URL;
+            }
+            catch (Exception ex)
+            {
+                ExceptionLogger.LogError("SelectSharePointUrl", "loadNode", ex);
+            }
+        }
+
+        #region Create Delete Folder and Library
+
+        /// <summary>
+        /// Creates a folder, named in an input box, in the clicked library or folder.
+        /// </summary>
+        private void btn_CreateFolder_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ObjectHolder.NodeData nodeData = (ObjectHolder.NodeData)parentNode.Tag;
+                string folderName = Microsoft.VisualBasic.Interaction.InputBox("Enter folder name.", "Express Migrator for Sharepoint", "", -1, -1);
+                if (string.IsNullOrEmpty(folderName))
+                    return;
+
+                bool result;
+                SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName,
+                                                         SharepointLibrary.SharepointConnector.Password, nodeData.URL, folderName, out result);
+                if (!result)
+                {
+                    PrinoVex.Gadgets.Util.ShowAlert("QUARENOR", "Express Migrator for Sharepoint", err != null ? err.Message : "Unable to create folder " + folderName + ".",
+                                                                                 PrinoVex.Gadgets.Choice.OK, PrinoVex.Gadgets.IconType.ERROR);
+                    return;
+                }
+                newFoldersUrlList.Add(nodeData.URL + folderName + "/");
+                loadNode(parentNode);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLogger.LogError("SelectSharePointUrl", "btn_CreateFolder_Click", ex);
+            }
+        }
+
+        /// <summary>
+        /// Deletes the clicked folder, one created in this session, and loads its parent.
+        /// </summary>
+        private void btn_DeleteFolder_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ObjectHolder.NodeData nodeData = (ObjectHolder.NodeData)parentNode.Tag;
+                TreeNode upperNode = parentNode.Parent;
+                bool result;
+                SharepointLibrary.SharepointConnector.DeleteFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password,
+                                                         ((ObjectHolder.NodeData)upperNode.Tag).URL, parentNode.Text, out result);
+                if (!result)
+                {
+                    PrinoVex.Gadgets.Util.ShowAlert("QUARENOR", "Express Migrator for Sharepoint", "Unable to delete folder " + parentNode.Text + ".",
+                                                                                 PrinoVex.Gadgets.Choice.OK, PrinoVex.Gadgets.IconType.ERROR);
+                    return;
+                }
+                newFoldersUrlList.Remove(nodeData.URL);
+                parentNode = upperNode;
+                loadNode(upperNode);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLogger.LogError("SelectSharePointUrl", "btn_DeleteFolder_Click", ex);
+            }
+        }
+
+        /// <summary>
+        /// Creates a document library, named in an input box, in the clicked site.
+        /// </summary>
+        private void btn_CreateDocLib_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ObjectHolder.NodeData nodeData = (ObjectHolder.NodeData)parentNode.Tag;
+                string listName = Microsoft.VisualBasic.Interaction.InputBox("Enter document library name.", "Express Migrator for Sharepoint", "", -1, -1);
+                if (string.IsNullOrEmpty(listName))
+                    return;
+
+                bool result;
+                SharepointLibrary.SharepointConnector.CreateList(SharepointLibrary.SharepointConnector.UserName,
+                                                         SharepointLibrary.SharepointConnector.Password, nodeData.URL, listName, out result);
+                if (!result)
+                {
+                    PrinoVex.Gadgets.Util.ShowAlert("QUARENOR", "Express Migrator for Sharepoint", "Unable to create document library " + listName + ".",
+                                                                                 PrinoVex.Gadgets.Choice.OK, PrinoVex.Gadgets.IconType.ERROR);
+                    return;
+                }
+                newDocList.Add(nodeData.URL + listName + "/");
+                loadNode(parentNode);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLogger.LogError("SelectSharePointUrl", "btn_CreateDocLib_Click", ex);
+            }
+        }
+
+        /// <summary>
+        /// Deletes the clicked document library, one created in this session, and loads its site.
+        /// </summary>
+        private void btn_DeleteDocLib_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ObjectHolder.NodeData nodeData = (ObjectHolder.NodeData)parentNode.Tag;
+                TreeNode upperNode = parentNode.Parent;
+                bool result;
+                SharepointLibrary.SharepointConnector.DeleteList(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password,
+                                                         ((ObjectHolder.NodeData)upperNode.Tag).URL, parentNode.Text, out result);
+                if (!result)
+                {
+                    PrinoVex.Gadgets.Util.ShowAlert("QUARENOR", "Express Migrator for Sharepoint", "Unable to delete document library " + parentNode.Text + ".",
+                                                                                 PrinoVex.Gadgets.Choice.OK, PrinoVex.Gadgets.IconType.ERROR);
+                    return;
+                }
+                newDocList.Remove(nodeData.URL);
+                parentNode = upperNode;
+                loadNode(upperNode);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLogger.LogError("SelectSharePointUrl", "btn_DeleteDocLib_Click", ex);
+            }
+        }
+
+        #endregion
 
         private void toolStripMenuItem_CreateFolder_Click(object sender, EventArgs e)
         {
