@@ -493,7 +493,7 @@ namespace SharepointLibrary
                 doc.LoadXml(batch);
                 ndResults = listObject.UpdateListItems(listID, doc.DocumentElement);
                 errorText = null;
-                ex_parseNode = parseXmlnode(ndResult, out errorText);
+                ex_parseNode = parseXmlnode(ndResults, out errorText);
                 if (errorText != null)
                 {
                     if (errObject == null)
