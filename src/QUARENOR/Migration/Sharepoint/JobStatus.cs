@@ -304,7 +304,7 @@ namespace QUARENOR.Migration.Sharepoint
                         // The file name and directory shown here are joined back with "\" by
                         // updateGridView to find this row. "C:\Data\a.nsf" is stored as "a.nsf"
                         // and "C:\Data".
-                        gridview_Pending.Rows.Add(Path.GetFileName(sourcePath), Path.GetDirectoryName(sourcePath), destinationPath, Image.FromFile(Application.StartupPath + "\\Images\\pending.gif"), Image.FromFile(Application.StartupPath + "\\Images\\pending.gif"));
+                        gridview_Pending.Rows.Add(Path.GetFileName(sourcePath), Path.GetDirectoryName(sourcePath), destinationPath, Image.FromFile(Application.StartupPath + "/Images/pending.gif"), Image.FromFile(Application.StartupPath + "/Images/pending.gif"));
                     }
                     ExceptionLogger.LogDebug("Uploading Started!!!");
                     // mainMethod handles NSF conversion; uploadFiles handles plain files.
@@ -323,7 +323,7 @@ namespace QUARENOR.Migration.Sharepoint
                     for (int i = 0; i < metaFiles.Rows.Count; i++)
                     {
                         string sourcePath = metaFiles.Rows[i]["FilePath"].ToString();
-                        gridview_Pending.Rows.Add(Path.GetFileName(sourcePath), Path.GetDirectoryName(sourcePath), destinationPath, Image.FromFile(Application.StartupPath + "\\Images\\pending.gif"), Image.FromFile(Application.StartupPath + "\\Images\\pending.gif"));
+                        gridview_Pending.Rows.Add(Path.GetFileName(sourcePath), Path.GetDirectoryName(sourcePath), destinationPath, Image.FromFile(Application.StartupPath + "/Images/pending.gif"), Image.FromFile(Application.StartupPath + "/Images/pending.gif"));
                     }
                     ExceptionLogger.LogDebug("Uploading Started!!!");
                     mainThread = new Thread(uploadFiles);
@@ -673,7 +673,7 @@ namespace QUARENOR.Migration.Sharepoint
                         // FilePath must start with RootFolderPath. If it is shorter, Remove throws
                         // and the outer catch logs it.
                         string filePathWithoutRoot = filePath.Remove(0, jobCreationFolderPath.Length);
-                        string[] subFolders = filePathWithoutRoot.Split('\\');
+                        string[] subFolders = filePathWithoutRoot.Split(Path.DirectorySeparatorChar);
 
                         // Folder URLs are built by plain concatenation, so obj_strTargetLocation
                         // must already end with "/".
@@ -1109,8 +1109,8 @@ namespace QUARENOR.Migration.Sharepoint
                         Path.GetFileName(filePath),
                         Path.GetDirectoryName(filePath),
                         destination,
-                        Image.FromFile(Application.StartupPath + "\\Images\\Processing_bar.gif"),
-                        Image.FromFile(Application.StartupPath + "\\Images\\Processing_bar.gif")
+                        Image.FromFile(Application.StartupPath + "/Images/Processing_bar.gif"),
+                        Image.FromFile(Application.StartupPath + "/Images/Processing_bar.gif")
                     );
                     #endregion Remove from Pending and Add to Processing
                     break;
@@ -1132,8 +1132,8 @@ namespace QUARENOR.Migration.Sharepoint
                         Path.GetFileName(filePath),
                         Path.GetDirectoryName(filePath),
                         destination,
-                        Image.FromFile(Application.StartupPath + "\\Images\\Complete.gif"),
-                        Image.FromFile(Application.StartupPath + "\\Images\\Complete.gif")
+                        Image.FromFile(Application.StartupPath + "/Images/Complete.gif"),
+                        Image.FromFile(Application.StartupPath + "/Images/Complete.gif")
                     );
                     #endregion Remove from Processing and Add to Completed
                     break;
@@ -1146,7 +1146,7 @@ namespace QUARENOR.Migration.Sharepoint
                         ExceptionLogger.LogDebug("updateGridView->MetaDataFailed->SourcePath->" + path);
                         if (path == filePath)
                         {
-                            gridview_Completed["CompletedMetadata", index].Value = Image.FromFile(Application.StartupPath + "\\Images\\failed.png");
+                            gridview_Completed["CompletedMetadata", index].Value = Image.FromFile(Application.StartupPath + "/Images/failed.png");
                             break;
                         }
                     }
@@ -1162,7 +1162,7 @@ namespace QUARENOR.Migration.Sharepoint
                         ExceptionLogger.LogDebug("updateGridView->MetaDataFailed->SourcePath->" + path);
                         if (path == filePath)
                         {
-                            gridview_Completed["CompletedUploadStatus", index].Value = Image.FromFile(Application.StartupPath + "\\Images\\failed.png");
+                            gridview_Completed["CompletedUploadStatus", index].Value = Image.FromFile(Application.StartupPath + "/Images/failed.png");
                             break;
                         }
                     }
@@ -1584,7 +1584,7 @@ namespace QUARENOR.Migration.Sharepoint
                     // filePath must start with rootPath. Otherwise Remove throws and the outer
                     // catch logs it.
                     string filePathWithoutRoot = filePath.Remove(0, jobCreationFolderPath.Length);
-                    string[] subFolders = filePathWithoutRoot.Split('\\');
+                    string[] subFolders = filePathWithoutRoot.Split(Path.DirectorySeparatorChar);
 
                     string destinationPathTilRoot = destinationPath;
                     string rootFolderName = Path.GetFileName(jobCreationFolderPath);
