@@ -47,7 +47,7 @@ namespace QUARENOR.Migration.Sharepoint
             // single line text.
             comboBox_ColumnType.SelectedIndex = 0;
             comboBox_YesNoType.SelectedIndex = 0;
-            comboBox_defaultChoice.SelectedIndex = 0;
+            comboBox_defaultChoice.SelectedIndex = -1;
             comboBox_hyperFormat.SelectedIndex = 0;
             comboBox_YesNoType.SelectedIndex = 0;
             txt_DefaultValue.Text = "";
@@ -460,7 +460,7 @@ namespace QUARENOR.Migration.Sharepoint
                     lbl_choiceCaption.Visible = true;
                     txt_DefaultValue.Visible = false;
                     comboBox_defaultChoice.Location = txt_DefaultValue.Location;
-                    comboBox_defaultChoice.SelectedIndex = 0;
+                    comboBox_defaultChoice.SelectedIndex = -1;
                     comboBox_defaultChoice.Visible = true;
                     Form.ActiveForm.Size = new Size(645, 405);
 
