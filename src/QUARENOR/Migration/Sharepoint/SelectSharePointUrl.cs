@@ -913,10 +913,9 @@ namespace QUARENOR.Migration.Sharepoint
                 bool result;
                 SharepointLibrary.SharepointConnector.GetHierarchy(SharepointLibrary.SharepointConnector.UserName,
                                                          SharepointLibrary.SharepointConnector.Password, nodeData.URL, out siteCollectionNode, out result);
-                if (result)
-                {
-                    UpdateTreeAndGridView(node, siteCollectionNode, nodeData.URL);
-                }
+                // Also when nothing was found, such as a site without libraries, so that no stale
+                // children or files stay shown.
+                UpdateTreeAndGridView(node, siteCollectionNode, nodeData.URL);
                 lbl_selectedPath.Text = nodeData.URL;
             }
             catch (Exception ex)
