@@ -225,7 +225,8 @@ namespace QUARENOR.Migration.Sharepoint
             this.Name = "SelectPublicFolder";
             this.Size = new System.Drawing.Size(800, 520);
             this.Load += new System.EventHandler(this.SelectPublicFolder_Load);
-            this.Enter += new System.EventHandler(this.SelectPublicFolder_Enter);
+            // SelectPublicFolder_Enter is not wired: under Mono, setting ActiveControl raises this
+            // control's Enter again before it returns, so the handler recursed until the stack overflowed.
             this.tbl_Main.ResumeLayout(false);
             this.pnl_head.ResumeLayout(false);
             this.pnl_head.PerformLayout();
