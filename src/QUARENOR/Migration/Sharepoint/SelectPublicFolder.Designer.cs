@@ -22,6 +22,14 @@ namespace QUARENOR.Migration.Sharepoint
             this.treeView_Folders = new System.Windows.Forms.TreeView();
             this.imageList_folders = new System.Windows.Forms.ImageList(this.components);
             this.dgv_folderContents = new System.Windows.Forms.DataGridView();
+            this.col_Selected = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.col_Icon = new System.Windows.Forms.DataGridViewImageColumn();
+            this.col_EntryID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_FolderPath = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_From = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Subject = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Received = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Size = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btn_Previous = new System.Windows.Forms.Button();
             this.btn_Next = new System.Windows.Forms.Button();
@@ -60,7 +68,9 @@ namespace QUARENOR.Migration.Sharepoint
             // 
             this.pnl_head.Controls.Add(this.label2);
             this.pnl_head.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnl_head.Location = new System.Drawing.Point(3, 3);
             this.pnl_head.Name = "pnl_head";
+            this.pnl_head.Size = new System.Drawing.Size(794, 44);
             this.pnl_head.TabIndex = 0;
             // 
             // label2
@@ -79,7 +89,9 @@ namespace QUARENOR.Migration.Sharepoint
             this.pnl_getUrl.Controls.Add(this.txt_serverName);
             this.pnl_getUrl.Controls.Add(this.btn_Login);
             this.pnl_getUrl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnl_getUrl.Location = new System.Drawing.Point(3, 53);
             this.pnl_getUrl.Name = "pnl_getUrl";
+            this.pnl_getUrl.Size = new System.Drawing.Size(794, 38);
             this.pnl_getUrl.TabIndex = 1;
             // 
             // label1
@@ -114,6 +126,7 @@ namespace QUARENOR.Migration.Sharepoint
             // splitContainer1
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(3, 97);
             this.splitContainer1.Name = "splitContainer1";
             // 
             // splitContainer1.Panel1
@@ -149,12 +162,79 @@ namespace QUARENOR.Migration.Sharepoint
             this.dgv_folderContents.AllowUserToDeleteRows = false;
             this.dgv_folderContents.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgv_folderContents.BackgroundColor = System.Drawing.Color.White;
+            this.dgv_folderContents.AutoGenerateColumns = false;
             this.dgv_folderContents.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_folderContents.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.col_Selected,
+            this.col_Icon,
+            this.col_EntryID,
+            this.col_FolderPath,
+            this.col_From,
+            this.col_Subject,
+            this.col_Received,
+            this.col_Size});
             this.dgv_folderContents.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_folderContents.Name = "dgv_folderContents";
             this.dgv_folderContents.RowHeadersVisible = false;
             this.dgv_folderContents.TabIndex = 0;
             this.dgv_folderContents.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_folderContents_CellContentClick);
+            // 
+            // col_Selected
+            // 
+            this.col_Selected.DataPropertyName = " ";
+            this.col_Selected.HeaderText = "";
+            this.col_Selected.Name = "col_Selected";
+            // 
+            // col_Icon
+            // 
+            this.col_Icon.DataPropertyName = "  ";
+            this.col_Icon.HeaderText = "";
+            this.col_Icon.Name = "col_Icon";
+            this.col_Icon.ReadOnly = true;
+            // 
+            // col_EntryID
+            // 
+            this.col_EntryID.DataPropertyName = "EntryID";
+            this.col_EntryID.HeaderText = "EntryID";
+            this.col_EntryID.Name = "col_EntryID";
+            this.col_EntryID.ReadOnly = true;
+            this.col_EntryID.Visible = false;
+            // 
+            // col_FolderPath
+            // 
+            this.col_FolderPath.DataPropertyName = "FolderPath";
+            this.col_FolderPath.HeaderText = "FolderPath";
+            this.col_FolderPath.Name = "col_FolderPath";
+            this.col_FolderPath.ReadOnly = true;
+            this.col_FolderPath.Visible = false;
+            // 
+            // col_From
+            // 
+            this.col_From.DataPropertyName = "From";
+            this.col_From.HeaderText = "From";
+            this.col_From.Name = "col_From";
+            this.col_From.ReadOnly = true;
+            // 
+            // col_Subject
+            // 
+            this.col_Subject.DataPropertyName = "Subject";
+            this.col_Subject.HeaderText = "Subject";
+            this.col_Subject.Name = "col_Subject";
+            this.col_Subject.ReadOnly = true;
+            // 
+            // col_Received
+            // 
+            this.col_Received.DataPropertyName = "Received";
+            this.col_Received.HeaderText = "Received";
+            this.col_Received.Name = "col_Received";
+            this.col_Received.ReadOnly = true;
+            // 
+            // col_Size
+            // 
+            this.col_Size.DataPropertyName = "Size";
+            this.col_Size.HeaderText = "Size";
+            this.col_Size.Name = "col_Size";
+            this.col_Size.ReadOnly = true;
             // 
             // panel1
             // 
@@ -162,7 +242,9 @@ namespace QUARENOR.Migration.Sharepoint
             this.panel1.Controls.Add(this.btn_Next);
             this.panel1.Controls.Add(this.btn_Cancel);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(3, 473);
             this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(794, 44);
             this.panel1.TabIndex = 3;
             // 
             // btn_Previous
@@ -242,5 +324,14 @@ namespace QUARENOR.Migration.Sharepoint
         }
 
         #endregion
+
+        private System.Windows.Forms.DataGridViewCheckBoxColumn col_Selected;
+        private System.Windows.Forms.DataGridViewImageColumn col_Icon;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_EntryID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_FolderPath;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_From;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Subject;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Received;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Size;
     }
 }
