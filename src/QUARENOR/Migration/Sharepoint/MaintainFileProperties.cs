@@ -101,9 +101,8 @@ namespace QUARENOR.Migration.Sharepoint
 
                     if (!string.IsNullOrEmpty(metaData.DefaultValue))
                     {
-                        // A Yes/No default is "1" or "0" in the list, and "TRUE" or "FALSE" in the
-                        // grid, as AddColumn records it.
-                        g_colNameWithValue[col.Name] = metaData.DataType == "Boolean" ? (metaData.DefaultValue == "1" ? "TRUE" : "FALSE") : metaData.DefaultValue;
+                        // A Yes/No default is "1" or "0" in the list and a tick in the grid.
+                        g_colNameWithValue[col.Name] = metaData.DataType == "Boolean" ? (object)(metaData.DefaultValue == "1") : metaData.DefaultValue;
                     }
                 }
             }
@@ -171,6 +170,9 @@ namespace QUARENOR.Migration.Sharepoint
         {
             int columnCount = dataGridView_Files.Columns.Count;
             AddColumn objAddColumn = new AddColumn(dataGridView_Files, ref g_colNameWithValue);
+            // Mono does not hold a form to its MinimumSize, and the dialog's own smaller Size
+            // would hide its buttons.
+            objAddColumn.Size = objAddColumn.MinimumSize;
             objAddColumn.ShowDialog();
 
             // The dialog adds the column itself; its cells start with its default value.
