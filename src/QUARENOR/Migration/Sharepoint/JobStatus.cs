@@ -99,10 +99,6 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         private int m_ThreadCount = 0;
         /// <summary>
-        /// Caps both worker and completion-port threads of the pool for the whole process.
-        /// </summary>
-        private int m_ThreadPoolLimit = 4;
-        /// <summary>
         /// Signalled when the outstanding count drops to zero, and waited on by the run thread.
         /// </summary>
         private static ManualResetEvent ManualResetEventInstance;
@@ -301,7 +297,7 @@ namespace QUARENOR.Migration.Sharepoint
                     for (int i = 0; i < nsfTable.Rows.Count; i++)
                     {
                         string sourcePath = nsfTable.Rows[i]["NSF Name"].ToString();
-                        // The file name and directory shown here are joined back with "\" by
+                        // The file name and directory shown here are joined back with the separator by
                         // updateGridView to find this row. "C:\Data\a.nsf" is stored as "a.nsf"
                         // and "C:\Data".
                         gridview_Pending.Rows.Add(Path.GetFileName(sourcePath), Path.GetDirectoryName(sourcePath), destinationPath, Image.FromFile(Application.StartupPath + "/Images/pending.gif"), Image.FromFile(Application.StartupPath + "/Images/pending.gif"));
@@ -351,10 +347,6 @@ namespace QUARENOR.Migration.Sharepoint
             // replaced.
             ManualResetEventInstance = new ManualResetEvent(false);
             m_ThreadCount = 0;
-            // SetMaxThreads is process-wide and also limits every other ThreadPool user, so at
-            // most four uploads run at once. The limits stay unchanged if four is below the
-            // processor count, and the return value is not checked.
-            System.Threading.ThreadPool.SetMaxThreads(m_ThreadPoolLimit, m_ThreadPoolLimit);
 
             // When dates are kept, UnsetReadOnly runs before the uploads and SetReadOnly after all
             // of them, bracketing every UpdateCreatedModifiedDate call. A failure is only logged.
@@ -1094,7 +1086,7 @@ namespace QUARENOR.Migration.Sharepoint
                     #region Remove from Pending and Add to Processing
                     for (int index = 0; index < gridview_Pending.Rows.Count; index++)
                     {
-                        string path = ((gridview_Pending["PendingSourcePath", index].Value).ToString()) + ("\\") + ((gridview_Pending["PendingFileName", index].Value).ToString());
+                        string path = ((gridview_Pending["PendingSourcePath", index].Value).ToString()) + (Path.DirectorySeparatorChar) + ((gridview_Pending["PendingFileName", index].Value).ToString());
                         if (path == filePath)
                         {
                             gridview_Pending.Rows.RemoveAt(index);
@@ -1119,7 +1111,7 @@ namespace QUARENOR.Migration.Sharepoint
                     #region Remove from Processing and Add to Completed
                     for (int index = 0; index < gridView_Current.Rows.Count; index++)
                     {
-                        string path = ((gridView_Current["SourcePath", index].Value).ToString()) + ("\\") + ((gridView_Current["FileName", index].Value).ToString());
+                        string path = ((gridView_Current["SourcePath", index].Value).ToString()) + (Path.DirectorySeparatorChar) + ((gridView_Current["FileName", index].Value).ToString());
                         if (path == filePath)
                         {
                             gridView_Current.Rows.RemoveAt(index);
@@ -1142,7 +1134,7 @@ namespace QUARENOR.Migration.Sharepoint
                     ExceptionLogger.LogDebug("updateGridView->MetaDataFailed->" + filePath);
                     for (int index = 0; index < gridview_Completed.Rows.Count; index++)
                     {
-                        String path = ((gridview_Completed["CompletedSourcePath", index].Value).ToString()) + ("\\") + ((gridview_Completed["CompletedFileName", index].Value).ToString());
+                        String path = ((gridview_Completed["CompletedSourcePath", index].Value).ToString()) + (Path.DirectorySeparatorChar) + ((gridview_Completed["CompletedFileName", index].Value).ToString());
                         ExceptionLogger.LogDebug("updateGridView->MetaDataFailed->SourcePath->" + path);
                         if (path == filePath)
                         {
@@ -1158,7 +1150,7 @@ namespace QUARENOR.Migration.Sharepoint
                     ExceptionLogger.LogDebug("updateGridView->UploadFailed->" + filePath);
                     for (int index = 0; index < gridview_Completed.Rows.Count; index++)
                     {
-                        string path = ((gridview_Completed["CompletedSourcePath", index].Value).ToString()) + ("\\") + ((gridview_Completed["CompletedFileName", index].Value).ToString());
+                        string path = ((gridview_Completed["CompletedSourcePath", index].Value).ToString()) + (Path.DirectorySeparatorChar) + ((gridview_Completed["CompletedFileName", index].Value).ToString());
                         ExceptionLogger.LogDebug("updateGridView->MetaDataFailed->SourcePath->" + path);
                         if (path == filePath)
                         {
@@ -1214,7 +1206,6 @@ namespace QUARENOR.Migration.Sharepoint
 
                 ManualResetEventInstance = new ManualResetEvent(false);
                 m_ThreadCount = 0;
-                System.Threading.ThreadPool.SetMaxThreads(m_ThreadPoolLimit, m_ThreadPoolLimit);
                 try
                 {
                     string tempFolderPath = null;
