@@ -25,15 +25,12 @@ namespace MigrationWizard.Tests
 
         public FilterAndRunTests()
         {
-            // Under the test host, Application.StartupPath is the test host's folder, not the program's.
-            string program = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string folder in new[] { "Images", "DB_File" })
-            {
-                Directory.CreateDirectory(Path.Combine(Application.StartupPath, folder));
-                foreach (string file in Directory.GetFiles(Path.Combine(program, folder), "*.*"))
-                    if (!File.Exists(Path.Combine(Application.StartupPath, folder, Path.GetFileName(file))))
-                        File.Copy(file, Path.Combine(Application.StartupPath, folder, Path.GetFileName(file)));
-            }
+            // Under the test host, Application.StartupPath is the test host's folder, where the run
+            // reads its status images and writes its error log.
+            string images = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Images")).FullName;
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "DB_File"));
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")))
+                File.Copy(file, Path.Combine(images, Path.GetFileName(file)), true);
             ObjectHolder.ResetObj();
             ObjectHolder.obj_strSelectedOption = "Files and Folders to Sharepoint";
             window = new MainWindow();
@@ -191,7 +188,9 @@ namespace MigrationWizard.Tests
                 Assert.Equal(new[] { "x3.txt", "x4.txt" }, Get<DataGridView>(status, "gridview_Pending").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["PendingFileName"].Value));
                 Assert.Equal("5", ObjectHolder.obj_strTotalCompletedFile);
                 Assert.Equal("Completed", ObjectHolder.obj_strJobStatus);
-                Assert.Contains("FilePath =" + bad, File.ReadAllText(Get<string>(status, "errLogFile")));
+                string log = Get<string>(status, "errLogFile");
+                Assert.Contains("FilePath =" + bad, File.ReadAllText(log));
+                File.Delete(log);
 
                 using (WebClient client = new WebClient { Credentials = new NetworkCredential(site.User, site.Password) })
                 {
