@@ -23,6 +23,8 @@ namespace MigrationWizard.Tests
         {
             if (window != null)
                 window.Dispose();
+            ObjectHolder.ResetObj();
+            SharepointConnector.UserName = SharepointConnector.Password = null;
             Directory.Delete(dir, true);
         }
 
