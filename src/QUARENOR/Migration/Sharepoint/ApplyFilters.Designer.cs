@@ -79,11 +79,12 @@ namespace QUARENOR.Migration.Sharepoint
             // 
             // pnlheadingPanel
             // 
-            this.pnlheadingPanel.BackColor = System.Drawing.Color.White;
+            this.pnlheadingPanel.BackColor = System.Drawing.Color.SteelBlue;
             this.pnlheadingPanel.Controls.Add(this.label4);
             this.pnlheadingPanel.Controls.Add(this.label10);
             this.pnlheadingPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlheadingPanel.Location = new System.Drawing.Point(3, 3);
+            this.pnlheadingPanel.Location = new System.Drawing.Point(0, 0);
+            this.pnlheadingPanel.Margin = new System.Windows.Forms.Padding(0);
             this.pnlheadingPanel.Name = "pnlheadingPanel";
             this.pnlheadingPanel.Size = new System.Drawing.Size(894, 54);
             this.pnlheadingPanel.TabIndex = 0;
@@ -91,16 +92,18 @@ namespace QUARENOR.Migration.Sharepoint
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            this.label4.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold);
+            this.label4.ForeColor = System.Drawing.Color.White;
             this.label4.Location = new System.Drawing.Point(10, 8);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(190, 20);
             this.label4.TabIndex = 0;
-            this.label4.Text = "Step 2 : Apply Filters";
+            this.label4.Text = "Step 3 : Apply Filters";
             // 
             // label10
             // 
             this.label10.AutoSize = true;
+            this.label10.ForeColor = System.Drawing.Color.White;
             this.label10.Location = new System.Drawing.Point(12, 34);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(400, 13);

@@ -115,10 +115,11 @@ namespace QUARENOR.Migration.Sharepoint
             // 
             // pnlheadingPanel
             // 
-            this.pnlheadingPanel.BackColor = System.Drawing.Color.White;
+            this.pnlheadingPanel.BackColor = System.Drawing.Color.SteelBlue;
             this.pnlheadingPanel.Controls.Add(this.lblStep);
             this.pnlheadingPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlheadingPanel.Location = new System.Drawing.Point(3, 3);
+            this.pnlheadingPanel.Location = new System.Drawing.Point(0, 0);
+            this.pnlheadingPanel.Margin = new System.Windows.Forms.Padding(0);
             this.pnlheadingPanel.Name = "pnlheadingPanel";
             this.pnlheadingPanel.Size = new System.Drawing.Size(894, 44);
             this.pnlheadingPanel.TabIndex = 0;
@@ -126,7 +127,8 @@ namespace QUARENOR.Migration.Sharepoint
             // lblStep
             // 
             this.lblStep.AutoSize = true;
-            this.lblStep.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            this.lblStep.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblStep.ForeColor = System.Drawing.Color.White;
             this.lblStep.Location = new System.Drawing.Point(10, 12);
             this.lblStep.Name = "lblStep";
             this.lblStep.Size = new System.Drawing.Size(200, 20);
