@@ -20,6 +20,11 @@ namespace PrinoVex
         public event MailEMLCreatedDelegate MailEMLCreated;
 
         /// <summary>
+        /// The .eml paths written by this Convert; a handler may delete each file once raised.
+        /// </summary>
+        private HashSet<string> emlPaths;
+
+        /// <summary>
         /// Writes one .eml per document of the database under DestFolderPath. A document held in a
         /// Notes folder goes into a subfolder of that name ("A\B" nests B in A); the others stay at
         /// the top.
@@ -33,6 +38,7 @@ namespace PrinoVex
             NotesSession session = new NotesSession();
             session.Initialize("");
             NotesDatabase database = session.GetDatabase("", SourceFileName, false);
+            emlPaths = new HashSet<string>();
 
             #region Folder of each document
             Dictionary<string, string> folderOf = new Dictionary<string, string>();
@@ -80,14 +86,15 @@ namespace PrinoVex
 
         #region EML
         /// <summary>
-        /// Names the file after the subject, with " (n)" added when the name is taken.
+        /// Names the file after the subject, with " (n)" added when the name is taken or was already
+        /// written in this run.
         /// </summary>
         private string writeEml(NotesDocument document, string folderPath)
         {
             string subject = itemText(document, "Subject");
             string name = validName(subject == "" ? "No Subject" : subject);
             string emlPath = Path.Combine(folderPath, name + ".eml");
-            for (int i = 1; File.Exists(emlPath); i++)
+            for (int i = 1; File.Exists(emlPath) || emlPaths.Contains(emlPath); i++)
             {
                 emlPath = Path.Combine(folderPath, name + " (" + i + ").eml");
             }
@@ -106,6 +113,7 @@ namespace PrinoVex
             eml.Append("Content-Transfer-Encoding: base64\r\n\r\n");
             eml.Append(System.Convert.ToBase64String(Encoding.UTF8.GetBytes(itemText(document, "Body")), Base64FormattingOptions.InsertLineBreaks)).Append("\r\n");
             File.WriteAllText(emlPath, eml.ToString(), Encoding.ASCII);
+            emlPaths.Add(emlPath);
             return emlPath;
         }
 
