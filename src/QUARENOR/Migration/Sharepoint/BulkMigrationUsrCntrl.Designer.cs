@@ -52,7 +52,7 @@ namespace QUARENOR.Migration.Sharepoint
             // 
             // pnlheadingPanel
             // 
-            this.pnlheadingPanel.BackColor = System.Drawing.Color.White;
+            this.pnlheadingPanel.BackColor = System.Drawing.Color.SteelBlue;
             this.pnlheadingPanel.Controls.Add(this.label1);
             this.pnlheadingPanel.Controls.Add(this.lblStep);
             this.pnlheadingPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -64,6 +64,7 @@ namespace QUARENOR.Migration.Sharepoint
             // label1
             // 
             this.label1.AutoSize = true;
+            this.label1.ForeColor = System.Drawing.Color.White;
             this.label1.Location = new System.Drawing.Point(12, 34);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(420, 13);
@@ -73,7 +74,8 @@ namespace QUARENOR.Migration.Sharepoint
             // lblStep
             // 
             this.lblStep.AutoSize = true;
-            this.lblStep.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblStep.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStep.ForeColor = System.Drawing.Color.White;
             this.lblStep.Location = new System.Drawing.Point(12, 10);
             this.lblStep.Name = "lblStep";
             this.lblStep.Size = new System.Drawing.Size(170, 16);
