@@ -25,12 +25,7 @@ namespace MigrationWizard.Tests
 
         public FilterAndRunTests()
         {
-            // Under the test host, Application.StartupPath is the test host's folder, where the run
-            // reads its status images and writes its error log.
-            string images = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Images")).FullName;
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "DB_File"));
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")))
-                File.Copy(file, Path.Combine(images, Path.GetFileName(file)), true);
+            Ui.ShipBesideHost();
             ObjectHolder.ResetObj();
             ObjectHolder.obj_strSelectedOption = "Files and Folders to Sharepoint";
             window = new MainWindow();

@@ -66,9 +66,7 @@ namespace MigrationWizard.Tests
         [Fact]
         public void NotesJob_WritesAnEmlPerMailInTheTempFolder_MsgConversionIsRefusedForWantOfALicence_RunFinishesAndIsRecorded()
         {
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Images"));
-            foreach (string image in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")))
-                File.Copy(image, Path.Combine(Application.StartupPath, "Images", Path.GetFileName(image)), true);
+            Ui.ShipBesideHost();
             string ann = Path.Combine(dir, "ann.nsf");
             File.WriteAllText(ann, NsfReaderTests.Database);
             string bob = Path.Combine(dir, "bob.nsf");

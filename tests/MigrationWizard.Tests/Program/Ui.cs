@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -51,6 +52,18 @@ internal sealed class Ui : IDisposable
             Thread.Sleep(20);
         }
         return true;
+    }
+
+    /// <summary>
+    /// Under the test host, Application.StartupPath is the host's folder, where the run reads its status
+    /// images and writes its error log: put the program's images and a DB_File folder there.
+    /// </summary>
+    public static void ShipBesideHost()
+    {
+        string images = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Images")).FullName;
+        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "DB_File"));
+        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")))
+            File.Copy(file, Path.Combine(images, Path.GetFileName(file)), true);
     }
 
     private void poll(object state)

@@ -149,10 +149,7 @@ namespace MigrationWizard.Tests
         [Fact]
         public void SummaryRequiresAJobName_StartRunsTheJobInJobStatus()
         {
-            // Under the test host, Application.StartupPath is the test host's folder; JobStatus loads its images from there.
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Images"));
-            foreach (string image in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")))
-                File.Copy(image, Path.Combine(Application.StartupPath, "Images", Path.GetFileName(image)), true);
+            Ui.ShipBesideHost();
             using (SharePointSite site = SharePointSite.Start())
             {
                 bool ok;

@@ -307,8 +307,11 @@ namespace QUARENOR.Migration.Sharepoint
             this.Name = "SelectPublicFolder";
             this.Size = new System.Drawing.Size(800, 520);
             this.Load += new System.EventHandler(this.SelectPublicFolder_Load);
-            // SelectPublicFolder_Enter is not wired: under Mono, setting ActiveControl raises this
-            // control's Enter again before it returns, so the handler recursed until the stack overflowed.
+            // Mono raises Enter again from the ActiveControl setter in that handler, without end.
+            if (System.Type.GetType("Mono.Runtime") == null)
+            {
+                this.Enter += new System.EventHandler(this.SelectPublicFolder_Enter);
+            }
             this.tbl_Main.ResumeLayout(false);
             this.pnl_head.ResumeLayout(false);
             this.pnl_head.PerformLayout();
