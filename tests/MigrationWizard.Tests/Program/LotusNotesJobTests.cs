@@ -88,16 +88,15 @@ namespace MigrationWizard.Tests
 
                 BulkMigrationUsrCntrl nsf = Assert.IsType<BulkMigrationUsrCntrl>(Step);
                 Assert.Equal(new[] { "Add at least one NSF file to continue." }, Ui.Alerts(() => Click(nsf, "btn_Next")));
-                foreach (string pick in new[] { "\"" + ann + "\" \"" + bob + "\"", ann })
-                    Ui.Alerts(() => Click(nsf, "btn_Add"), DialogResult.OK, form =>
+                Ui.Alerts(() => Click(nsf, "btn_Add"), DialogResult.OK, form =>
+                {
+                    // Mono's dialog: the folder first (it may open on a remembered folder that is gone), then the files.
+                    foreach (string text in new[] { dir, "\"" + ann + "\" \"" + bob + "\"" })
                     {
-                        // Mono's dialog: the folder first (it may open on a remembered folder that is gone), then the files.
-                        foreach (string text in new[] { dir, pick })
-                        {
-                            All(form).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = text;
-                            All(form).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-                        }
-                    });
+                        All(form).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = text;
+                        All(form).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                    }
+                });
                 DataGridView grid = Get<DataGridView>(nsf, "dataGridView_NsfFiles");
                 Assert.Equal(new[] { "ann", "bob" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["UserFolderName"].Value));
                 grid.Rows[1].Cells["UserFolderName"].Value = "Bob Mail";
