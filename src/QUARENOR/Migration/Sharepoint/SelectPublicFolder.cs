@@ -325,7 +325,6 @@ namespace QUARENOR.Migration.Sharepoint
         {
             try
             {
-                ObjectHolder.obj_isCopyDone = false;
                 Processing frm = new Processing();
                 frm.ShowDialog();
             }
@@ -358,8 +357,9 @@ namespace QUARENOR.Migration.Sharepoint
                 btn_Previous.Enabled = false;
 
                 // The progress dialog runs modally on its own thread while copySelected blocks the
-                // UI thread. showProcess resets obj_isCopyDone, and the flag is set true again
-                // after the copy on both the normal and the exception path.
+                // UI thread. obj_isCopyDone is reset before the dialog's thread starts, and the flag
+                // is set true again after the copy on both the normal and the exception path.
+                ObjectHolder.obj_isCopyDone = false;
                 Thread thrdProcess = new Thread(new ThreadStart(showProcess));
                 thrdProcess.Start();
 
