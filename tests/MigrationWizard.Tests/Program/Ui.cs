@@ -13,7 +13,7 @@ internal sealed class Ui : IDisposable
 {
     private readonly DialogResult answer;
     private readonly Action<Form> onForm;
-    private readonly HashSet<Form> seen = new HashSet<Form>();
+    private readonly Dictionary<Form, int> seen = new Dictionary<Form, int>();
     private readonly System.Threading.Timer timer;
     public readonly List<string> Texts = new List<string>();
 
@@ -81,9 +81,13 @@ internal sealed class Ui : IDisposable
         {
             if (!form.Modal || !form.Visible || !form.IsHandleCreated)
                 continue;
+            // A form is answered once, on the third poll that finds it shown, so that its modal loop runs.
             lock (seen)
             {
-                if (!seen.Add(form))
+                int polls;
+                seen.TryGetValue(form, out polls);
+                seen[form] = ++polls;
+                if (polls != 3)
                     continue;
             }
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
