@@ -124,7 +124,7 @@ namespace QUARENOR.Migration.Sharepoint
                 ObjectHolder.obj_SelectedNsfFiles = nsfFiles;
                 ObjectHolder.obj_strTotalNoFiles = nsfFiles.Rows.Count.ToString();
                 ObjectHolder.obj_strTotalFileSize = totalSize.ToString(CultureInfo.InvariantCulture);
-                ObjectHolder.obj_strTotalFileSizeInUnit = getSizeInUnit(totalSize);
+                ObjectHolder.obj_strTotalFileSizeInUnit = SelectPublicFolder.getSizeInUnit(totalSize);
             }
             catch (Exception ex)
             {
@@ -156,26 +156,6 @@ namespace QUARENOR.Migration.Sharepoint
                 g_objMainWindow.mainPanel.Controls.Clear();
                 g_objMainWindow.mainPanel.Controls.Add(joblist);
             }
-        }
-
-        /// <summary>
-        /// As SelectPublicFolder shows sizes: 1536 gives "1.5 KB".
-        /// </summary>
-        private string getSizeInUnit(long size)
-        {
-            if (size > 1073741824)
-            {
-                return Math.Round((double)size / 1073741824, 2) + " GB";
-            }
-            if (size > 1048576)
-            {
-                return Math.Round((double)size / 1048576, 2) + " MB";
-            }
-            if (size > 1024)
-            {
-                return Math.Round((double)size / 1024, 2) + " KB";
-            }
-            return size + " Bytes";
         }
     }
 }

@@ -242,7 +242,7 @@ namespace QUARENOR.Migration.Sharepoint
                 ObjectHolder.obj_SelectedFilesWithDates = filesWithDates;
                 ObjectHolder.obj_strTotalNoFiles = metaFiles.Rows.Count.ToString();
                 ObjectHolder.obj_strTotalFileSize = totalSize.ToString(CultureInfo.InvariantCulture);
-                ObjectHolder.obj_strTotalFileSizeInUnit = sizeInUnit(totalSize);
+                ObjectHolder.obj_strTotalFileSizeInUnit = SelectPublicFolder.getSizeInUnit(totalSize);
                 ObjectHolder.obj_MaintainFileProperties = this;
 
                 g_objMainWindow.helpSheet.UpdateHelpPanel(Application.StartupPath + @"\XML\JobSummary.xml");
@@ -255,22 +255,6 @@ namespace QUARENOR.Migration.Sharepoint
             {
                 ExceptionLogger.LogError("MaintainFileProperties", "btn_next_Click", ex);
             }
-        }
-
-        /// <summary>
-        /// The size with the largest unit that keeps it at 1 or more, for example "1.5 MB".
-        /// </summary>
-        private static string sizeInUnit(long bytes)
-        {
-            string[] units = { "Bytes", "KB", "MB", "GB" };
-            double size = bytes;
-            int unit = 0;
-            while (size >= 1024 && unit < units.Length - 1)
-            {
-                size = size / 1024;
-                unit++;
-            }
-            return size.ToString("0.##") + " " + units[unit];
         }
 
         private void btn_cancel_Click(object sender, EventArgs e)

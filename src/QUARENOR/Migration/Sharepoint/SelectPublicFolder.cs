@@ -690,7 +690,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// "5 MB". Values are rounded to two places and formatted with the current culture. The
         /// initial "Bytes" is returned only if formatting throws.
         /// </summary>
-        private string getSizeInUnit(int size)
+        internal static string getSizeInUnit(long size)
         {
             double value;
             string strRetVal = "Bytes";
@@ -718,7 +718,7 @@ namespace QUARENOR.Migration.Sharepoint
             }
             catch (Exception ex)
             {
-                ExceptionLogger.LogError(this.GetType().Name, MethodBase.GetCurrentMethod().Name, ex);
+                ExceptionLogger.LogError("SelectPublicFolder", MethodBase.GetCurrentMethod().Name, ex);
             }
             return strRetVal;
         }
