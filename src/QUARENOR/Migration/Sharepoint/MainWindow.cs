@@ -15,7 +15,6 @@ namespace QUARENOR.Migration.Sharepoint
         public MainWindow()
         {
             InitializeComponent();
-            ExceptionLogger.ConfigureLogFile();
             JobList objJobList = new JobList(this);
             objJobList.Dock = DockStyle.Fill;
             mainPanel.Controls.Add(objJobList);
