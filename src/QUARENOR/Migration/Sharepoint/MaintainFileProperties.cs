@@ -224,10 +224,10 @@ namespace QUARENOR.Migration.Sharepoint
                 foreach (DataGridViewRow row in dataGridView_Files.Rows)
                 {
                     DataRow metaRow = metaFiles.NewRow();
-                    for (int i = 0; i < metaFiles.Columns.Count; i++)
+                    // The table's columns bear the grid columns' names; Created and Modified are left out.
+                    foreach (DataColumn column in metaFiles.Columns)
                     {
-                        // The grid's Created and Modified columns are not metadata.
-                        metaRow[i] = Convert.ToString(row.Cells[i < 3 ? i : i + 2].Value);
+                        metaRow[column] = Convert.ToString(row.Cells[column.ColumnName].Value);
                     }
                     metaFiles.Rows.Add(metaRow);
 
