@@ -135,6 +135,16 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void Next_WithNothingTicked_Alerts_AndClosesTheProgressDialog()
+        {
+            Login("exch1", "tester");
+            // The alert is read for a second, as a user would: the progress dialog looks for the end of the export meanwhile.
+            Assert.Equal(new[] { "Please select source file(s)/folder(s) to proceed." },
+                Ui.Alerts(() => Get<Button>(step, "btn_Next").PerformClick(), DialogResult.OK, null, 10));
+            Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<Processing>().Any(f => f.Visible), 10));
+        }
+
+        [Fact]
         public void Login_RefusesAnEmptyUserName_AndAnUnknownServer()
         {
             Assert.Equal(new[] { "Please enter user name." }, Login("exch1", ""));

@@ -13,27 +13,32 @@ internal sealed class Ui : IDisposable
 {
     private readonly DialogResult answer;
     private readonly Action<Form> onForm;
+    private readonly int answerPoll;
     private readonly Dictionary<Form, int> seen = new Dictionary<Form, int>();
     private readonly System.Threading.Timer timer;
     public readonly List<string> Texts = new List<string>();
 
-    private Ui(DialogResult answer, Action<Form> onForm)
+    private Ui(DialogResult answer, Action<Form> onForm, int answerPoll)
     {
         this.answer = answer;
         this.onForm = onForm;
+        this.answerPoll = answerPoll;
         timer = new System.Threading.Timer(poll, null, 100, 100);
     }
 
-    /// <summary>Until disposed, every message box is answered with answer and its text kept in Texts; any other modal form goes to onForm.</summary>
-    public static Ui Answer(DialogResult answer = DialogResult.OK, Action<Form> onForm = null)
+    /// <summary>
+    /// Until disposed, every message box is answered with answer and its text kept in Texts; any other modal form goes to onForm.
+    /// Each is answered on the answerPoll-th poll (100 ms apart) that finds it shown.
+    /// </summary>
+    public static Ui Answer(DialogResult answer = DialogResult.OK, Action<Form> onForm = null, int answerPoll = 3)
     {
-        return new Ui(answer, onForm);
+        return new Ui(answer, onForm, answerPoll);
     }
 
     /// <summary>Runs action, answering the message boxes it opens; returns their texts.</summary>
-    public static List<string> Alerts(Action action, DialogResult answer = DialogResult.OK, Action<Form> onForm = null)
+    public static List<string> Alerts(Action action, DialogResult answer = DialogResult.OK, Action<Form> onForm = null, int answerPoll = 3)
     {
-        using (Ui ui = Answer(answer, onForm))
+        using (Ui ui = Answer(answer, onForm, answerPoll))
         {
             action();
             return ui.Texts;
@@ -81,13 +86,13 @@ internal sealed class Ui : IDisposable
         {
             if (!form.Modal || !form.Visible || !form.IsHandleCreated)
                 continue;
-            // A form is answered once, on the third poll that finds it shown, so that its modal loop runs.
+            // A form is answered once, at the earliest on the third poll that finds it shown, so that its modal loop runs.
             lock (seen)
             {
                 int polls;
                 seen.TryGetValue(form, out polls);
                 seen[form] = ++polls;
-                if (polls != 3)
+                if (polls != answerPoll)
                     continue;
             }
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -18,8 +18,10 @@ namespace QUARENOR.Migration.Sharepoint
         {
             if (ObjectHolder.obj_isCopyDone)
             {
-                timer_CheckDone.Stop();
+                // Mono does not close a form while another modal form is active, such as the alert
+                // that follows a pick that exports nothing; the timer then runs on and tries again.
                 this.Close();
+                timer_CheckDone.Enabled = Visible;
             }
         }
     }
