@@ -204,7 +204,7 @@ namespace MigrationWizard.Tests
             }
         }
 
-        private static XmlElement Item(SharePointSite site, string folder, string name)
+        internal static XmlElement Item(SharePointSite site, string folder, string name)
         {
             XmlNode node;
             bool ok;

@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using QUARENOR.Migration.Sharepoint;
 using SharepointLibrary;
 using Xunit;
@@ -190,6 +192,59 @@ namespace MigrationWizard.Tests
             Assert.Equal(new[] { "3", "9", "9 Bytes" },
                 new[] { ObjectHolder.obj_strTotalNoFiles, ObjectHolder.obj_strTotalFileSize, ObjectHolder.obj_strTotalFileSizeInUnit });
             Assert.True(ObjectHolder.obj_ListColumnMetaData["Owner"].CreateNew);
+        }
+
+        [Fact]
+        public void AddColumn_ChoiceWithNoDefaultPicked_ReachesTheGridAndTheListInTheRun()
+        {
+            Ui.ShipBesideHost();
+            bool done;
+            SharepointConnector.CreateList(site.User, site.Password, site.Url + "/Team/", "Docs", out done);
+            Login(site.Password);
+            Click(Click(Click(null, null), "Team"), "Docs");
+            Assert.Empty(Ui.Alerts(() => Get<Button>(step, "btn_next").PerformClick()));
+            MaintainFileProperties properties = (MaintainFileProperties)window.mainPanel.Controls[0];
+            Size windowSize = window.Size;
+            bool[] shown = null;
+
+            Assert.Empty(Ui.Alerts(() => Get<Button>(properties, "btn_AddColumn").PerformClick(), DialogResult.OK, form =>
+            {
+                Button add = Get<Button>(form, "btn_Add");
+                TextBox choices = Get<TextBox>(form, "txt_Choice");
+                Get<TextBox>(form, "txt_ColumnName").Text = "Stage";
+                Get<ComboBox>(form, "comboBox_ColumnType").SelectedItem = "Choice (menu to choose from)";
+                shown = new[] { choices.Visible, Get<ComboBox>(form, "comboBox_defaultChoice").Visible, add.Bottom <= form.ClientSize.Height };
+                // Typed into the choices box, then the Add button takes the focus as a click does.
+                form.ActiveControl = choices;
+                choices.Text = "Draft" + Environment.NewLine + "Final";
+                form.ActiveControl = add;
+                add.PerformClick();
+                if (form.Visible)
+                {
+                    form.Close();
+                }
+            }));
+            Assert.Equal(new[] { true, true, true }, shown);
+            Assert.Equal(windowSize, window.Size);
+            DataGridView grid = Get<DataGridView>(properties, "dataGridView_Files");
+            Assert.Equal(new[] { "Draft", "Final" }, ((DataGridViewComboBoxColumn)grid.Columns["Stage"]).Items.Cast<string>());
+
+            string c = Path.Combine(source, "c.txt");
+            grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["FilePath"].Value == c).Cells["Stage"].Value = "Final";
+            Assert.Empty(Ui.Alerts(() => Get<Button>(properties, "btn_next").PerformClick()));
+            JobSummary summary = (JobSummary)window.mainPanel.Controls[0];
+            Get<TextBox>(summary, "txt_JobName").Text = "Stages";
+            using (Ui.Answer())
+            {
+                Get<Button>(summary, "btn_start").PerformClick();
+                Assert.True(Ui.WaitFor(() => window.menuStrip_File.Enabled, 120));
+            }
+
+            XmlNode columns;
+            SharepointConnector.GetListColumns(site.User, site.Password, site.Url + "/Team/Docs/", out columns, out done);
+            XmlNode stage = columns.SelectSingleNode("descendant-or-self::*[@Name='Stage']");
+            Assert.Equal(new[] { "Draft", "Final" }, stage.SelectNodes("descendant::*[local-name()='CHOICE']").Cast<XmlNode>().Select(n => n.InnerText));
+            Assert.Equal("Final", FilterAndRunTests.Item(site, site.Url + "/Team/Docs/", "c.txt").GetAttribute("ows_Stage"));
         }
 
         public void Dispose()

@@ -429,7 +429,7 @@ namespace QUARENOR.Migration.Sharepoint
                 lbl_urlFormat.Visible = false;
                 comboBox_hyperFormat.Visible = false;
                 comboBox_hyperFormat.SelectedIndex = 0;
-                Form.ActiveForm.Size = new Size(645, 325);
+                Size = new Size(645, 325);
 
                 if (comboBox_ColumnType.SelectedItem == null)
                 {
@@ -462,7 +462,7 @@ namespace QUARENOR.Migration.Sharepoint
                     comboBox_defaultChoice.Location = txt_DefaultValue.Location;
                     comboBox_defaultChoice.SelectedIndex = -1;
                     comboBox_defaultChoice.Visible = true;
-                    Form.ActiveForm.Size = new Size(645, 405);
+                    Size = new Size(645, 405);
 
                     int width = Screen.PrimaryScreen.Bounds.Width;
                     int height = Screen.PrimaryScreen.Bounds.Height;
@@ -574,7 +574,8 @@ namespace QUARENOR.Migration.Sharepoint
                     txt_Choice.Focus();
                     return;
                 }
-                // Same rebuild as on TextChanged, but the selection is not reset afterwards.
+                // Same rebuild as on TextChanged; the choice selected before it stays selected.
+                object selected = comboBox_defaultChoice.SelectedItem;
                 comboBox_defaultChoice.Items.Clear();
                 for (int i = 0; i < lines.Length; i++)
                 {
@@ -583,6 +584,7 @@ namespace QUARENOR.Migration.Sharepoint
                         comboBox_defaultChoice.Items.Add(lines[i]);
                     }
                 }
+                comboBox_defaultChoice.SelectedItem = selected;
             }
             catch (Exception ex)
             {

@@ -170,9 +170,6 @@ namespace QUARENOR.Migration.Sharepoint
         {
             int columnCount = dataGridView_Files.Columns.Count;
             AddColumn objAddColumn = new AddColumn(dataGridView_Files, ref g_colNameWithValue);
-            // Mono does not hold a form to its MinimumSize, and the dialog's own smaller Size
-            // would hide its buttons.
-            objAddColumn.Size = objAddColumn.MinimumSize;
             objAddColumn.ShowDialog();
 
             // The dialog adds the column itself; its cells start with its default value.
