@@ -468,8 +468,8 @@ namespace QUARENOR.Migration.Sharepoint
                     int height = Screen.PrimaryScreen.Bounds.Height;
                     int winwidth = width - Width;
                     int winheight = height - Height;
-                    // This centres on the primary screen. On a 1920 by 1080 screen with a 645 by
-                    // 405 form, the form is placed at (637, 337).
+                    // This centres on the primary screen. On a 1920 by 1080 screen the form, held
+                    // to its 724 by 459 MinimumSize, is placed at (598, 310).
                     Location = new Point(winwidth / 2, winheight / 2);
                 }
 
