@@ -234,8 +234,9 @@ namespace SharePointServer
         }
 
         /// <summary>
-        /// New fields and changed field attributes (list properties are left as they are); refused
-        /// when listVersion is given and is not the list's current version.
+        /// New fields, changed field attributes and a new Title from the list properties (the other
+        /// list properties are left as they are); refused when listVersion is given and is not the
+        /// list's current version.
         /// </summary>
         private static string UpdateList(Library library, XmlElement request)
         {
@@ -243,6 +244,11 @@ namespace SharePointServer
             if (!string.IsNullOrEmpty(version) && version != library.Version.ToString())
             {
                 throw new SoapFault("Save Conflict\n\nYour changes conflict with those made concurrently by another user.");
+            }
+            XmlElement properties = Element(Kids(request).FirstOrDefault(e => e.LocalName == "listProperties"), "List");
+            if (properties != null && properties.GetAttribute("Title") != "")
+            {
+                library.Title = properties.GetAttribute("Title");
             }
             StringBuilder reply = new StringBuilder("<Results xmlns=\"" + Ns + "\">");
             foreach (string part in new[] { "newFields", "updateFields" })

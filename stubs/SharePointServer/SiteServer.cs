@@ -29,7 +29,8 @@ namespace SharePointServer
             webs.Add(new Web(""));
             foreach (string subweb in subwebs)
             {
-                webs.Add(new Web(subweb.Trim('/')));
+                string[] pathAndTitle = subweb.Split('=');
+                webs.Add(new Web(pathAndTitle[0].Trim('/'), pathAndTitle.Length > 1 ? pathAndTitle[1] : null));
             }
         }
 

@@ -56,13 +56,16 @@ namespace SharePointServer
     {
         public readonly string Path;
         public readonly List<Library> Libraries = new List<Library>();
+        private readonly string title;
 
-        public Web(string path)
+        public Web(string path, string title = null)
         {
             Path = path;
+            this.title = title;
         }
 
-        public string Title { get { return Path == "" ? "Home" : Path.Substring(Path.LastIndexOf('/') + 1); } }
+        /// <summary>The title given on the command line, else the last segment of the path.</summary>
+        public string Title { get { return title ?? (Path == "" ? "Home" : Path.Substring(Path.LastIndexOf('/') + 1)); } }
     }
 
     internal class Field
@@ -155,7 +158,7 @@ namespace SharePointServer
         public readonly XmlDocument Owner = new XmlDocument();
         public readonly List<Field> Fields = new List<Field>();
         public readonly List<Item> Items = new List<Item>();
-        public readonly string Title;
+        public string Title;
         public readonly string Description;
         public int Version;
         private int lastId;
