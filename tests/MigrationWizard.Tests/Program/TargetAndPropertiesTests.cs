@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
@@ -18,7 +19,7 @@ namespace MigrationWizard.Tests
     [Collection("SharePoint")]
     public class TargetAndPropertiesTests : IDisposable
     {
-        private readonly SharePointSite site = SharePointSite.Start("Team");
+        private readonly SharePointSite site = SharePointSite.Start("Team", "Sales=Sales Team");
         private readonly string source = Path.Combine(Path.GetTempPath(), "tp" + Guid.NewGuid().ToString("N"));
         private readonly MainWindow window;
         private readonly SelectSharePointUrl step;
@@ -144,6 +145,33 @@ namespace MigrationWizard.Tests
             Assert.Empty(Pick(3));
             Assert.Empty(team.Nodes);
             Assert.Equal(site.Url + "/Team/", Get<Label>(step, "lbl_selectedPath").Text);
+        }
+
+        [Fact]
+        public void Subsite_WhoseTitleDiffersFromItsUrl_IsBrowsedAtItsUrl()
+        {
+            bool done;
+            SharepointConnector.CreateList(site.User, site.Password, site.Url + "/Sales/", "Leads", out done);
+            Login(site.Password);
+            TreeNode sales = Click(Click(null, null), "Sales Team");
+
+            Assert.Equal(site.Url + "/Sales/", Get<Label>(step, "lbl_selectedPath").Text);
+            Assert.Equal(new[] { "Leads" }, sales.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
+        public void Library_WhoseTitleDiffersFromItsUrl_IsTheTargetAtItsUrl()
+        {
+            bool done;
+            SharepointConnector.CreateList(site.User, site.Password, site.Url + "/Team/", "Docs", out done);
+            XmlElement properties = new XmlDocument().CreateElement("List");
+            properties.SetAttribute("Title", "Team Documents");
+            new PrinoVex.Migration.Sharepoint.ServerLists.Lists { Url = site.Url + "/Team/_vti_bin/lists.asmx", Credentials = new NetworkCredential(site.User, site.Password) }
+                .UpdateList("Docs", properties, null, null, null, null);
+            Login(site.Password);
+            Click(Click(Click(null, null), "Team"), "Team Documents");
+
+            Assert.Equal(site.Url + "/Team/Docs/", Get<Label>(step, "lbl_selectedPath").Text);
         }
 
         [Fact]

@@ -511,12 +511,12 @@ namespace QUARENOR.Migration.Sharepoint
                         foreach (XmlNode siteNode in siteCollectionNode.ChildNodes)
                         {
                            // Site reader. It needs Title and Url on every child, and a missing one
-                           // throws into the library reader. The child URL is built from the
-                           // title, not from the Url attribute.
+                           // throws into the library reader. The child URL is built from the last
+                           // segment of the Url attribute, not from the title, which may differ.
                            string treeNodeText = siteNode.Attributes["Title"].Value.ToString();
                            string siteUrl = siteNode.Attributes["Url"].Value.ToString();
                            string TreeNodeTag = TagValue;
-                           TreeNodeTag = TreeNodeTag + treeNodeText + "/";
+                           TreeNodeTag = TreeNodeTag + siteUrl.Substring(siteUrl.LastIndexOf("/") + 1) + "/";
                            TreeNode currentNode = new TreeNode(treeNodeText);
                            objNodeData = new ObjectHolder.NodeData();
                            objNodeData.URL = TreeNodeTag;
@@ -538,7 +538,8 @@ namespace QUARENOR.Migration.Sharepoint
                             foreach (XmlNode siteCollectionNode1 in siteCollectionNode.ChildNodes)
                             {
                                 // Library reader. It needs Title and DefaultViewUrl on every
-                                // child.
+                                // child. The child URL is built from the library's folder in
+                                // DefaultViewUrl, not from the title, which may differ.
                                 string siteTitle = siteCollectionNode1.Attributes["Title"].Value;
 
                                 //get the name of the library with path
@@ -546,7 +547,7 @@ namespace QUARENOR.Migration.Sharepoint
 
                                 //add name of the library with its path to tag
                                 string currentTag = TagValue;
-                                currentTag = currentTag + siteTitle + "/";
+                                currentTag = currentTag + libConvertedDefaultViewUrl.Substring(libConvertedDefaultViewUrl.LastIndexOf("/") + 1) + "/";
                                 objNodeData = new ObjectHolder.NodeData();
                                 objNodeData.URL = currentTag;
                                 objNodeData.NodeType = ObjectHolder.NodeType.DocumentLibrary;
