@@ -121,6 +121,32 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void Filters_SkipASelectedPathThatIsGone_AndStillFilterTheLaterOnes()
+        {
+            string kept = NewFile("docs/kept.txt");
+            string loose = NewFile("loose.txt");
+            ApplyFilters filters = Filters(Path.Combine(dir, "docs"), Path.Combine(dir, "gone.txt"), loose);
+            Get<CheckBox>(filters, "checkBox_maxFileSize").Checked = true;
+
+            Assert.Empty(Ui.Alerts(() => Get<Button>(filters, "btn_Next").PerformClick()));
+            Assert.Equal(new[] { kept, loose }, ObjectHolder.obj_SelectedPathList.Cast<string>());
+            Assert.Equal(Path.Combine(dir, "docs"), ObjectHolder.obj_SelectedPathWithRoot[kept]);
+        }
+
+        [Fact]
+        public void Filters_ListAFileSelectedAlsoThroughItsFolderOnce_AndFilterTheLaterOnes()
+        {
+            string inner = NewFile("docs/inner.txt");
+            string loose = NewFile("loose.txt");
+            ApplyFilters filters = Filters(Path.Combine(dir, "docs"), inner, loose);
+            Get<CheckBox>(filters, "checkBox_maxFileSize").Checked = true;
+
+            Assert.Empty(Ui.Alerts(() => Get<Button>(filters, "btn_Next").PerformClick()));
+            Assert.Equal(new[] { inner, loose }, ObjectHolder.obj_SelectedPathList.Cast<string>());
+            Assert.Equal(Path.Combine(dir, "docs"), ObjectHolder.obj_SelectedPathWithRoot[inner]);
+        }
+
+        [Fact]
         public void Run_UploadsFiveFilesInTheTrial_WithFolderTreeColumnsDatesAndErrorLog()
         {
             using (SharePointSite site = SharePointSite.Start())

@@ -468,8 +468,9 @@ namespace QUARENOR.Migration.Sharepoint
                 for (int i = 0; i < selectedPathList.Count; i++)
                 {
                     string sourcePath = selectedPathList[i].ToString();
-                    // A missing path throws here. The outer catch then ends the loop, so later
-                    // items are not examined.
+                    // A path that is gone or cannot be seen is skipped, so the later items are
+                    // still examined.
+                    if (!File.Exists(sourcePath) && !Directory.Exists(sourcePath)) continue;
                     FileAttributes attributes = File.GetAttributes(sourcePath);
                     if ((attributes & FileAttributes.Directory) == FileAttributes.Directory)
                     {
@@ -480,11 +481,12 @@ namespace QUARENOR.Migration.Sharepoint
                     else
                     {
                         string path = DoFiltering(sourcePath);
-                        if (path != null)
+                        // A file already found inside a selected folder is listed once, with that
+                        // folder as its root.
+                        if (path != null && !pathWithRoot.ContainsKey(path))
                         {
                             filteredPathList.Add(path);
-                            // A loose file maps to a null root. If it was also found inside a
-                            // selected folder, Add throws and the outer catch ends the whole loop.
+                            // A loose file maps to a null root.
                             pathWithRoot.Add(path, null);
                         }
                     }
@@ -510,12 +512,11 @@ namespace QUARENOR.Migration.Sharepoint
                 for (int i = 0; i < files.Length; i++)
                 {
                     string path = DoFiltering(files[i]);
-                    if (path != null)
+                    // A file reached twice, for example through a selected folder and a selected
+                    // subfolder, is listed once, with the root it was first reached through.
+                    if (path != null && !pathWithRoot.ContainsKey(path))
                     {
                         filteredPathList.Add(path);
-                        // Dictionary.Add throws if the same file is reached twice, for example
-                        // through two overlapping selected folders. The catch below then ends the
-                        // traversal of this folder only.
                         pathWithRoot.Add(path, rootPath);
                     }
                 }
