@@ -173,13 +173,15 @@ namespace QUARENOR.Migration.Sharepoint
             lbl_Disable.Visible = false;
             checkBox_createdBetween.Enabled = true;
             checkBox_modifiedBetween.Enabled = true;
-            // Only Enabled is changed here. A box that is already checked stays checked, and
-            // IsFilterOn still counts it.
+            // A box checked earlier is unchecked too, so that IsFilterOn does not count a date
+            // filter the user cannot change.
             if (ObjectHolder.obj_strSelectedOption.Equals("Exchange Public folders to Sharepoint"))
             {
                 lbl_Disable.Visible = true;
                 checkBox_createdBetween.Enabled = false;
                 checkBox_modifiedBetween.Enabled = false;
+                checkBox_createdBetween.Checked = false;
+                checkBox_modifiedBetween.Checked = false;
             }
         }
 
