@@ -72,14 +72,14 @@ namespace QUARENOR.Migration.Sharepoint
             dataTable_Files = new DataTable();
             namesCollection = new AutoCompleteStringCollection();
 
-            // The column order (image, Title, Modified, Created) must match the object arrays
-            // passed to Rows.Add in UpdateTreeAndGridView.
+            // The column order (image, Title, Modified, Modified By) must match the object arrays
+            // passed to Rows.Add in UpdateTreeAndGridView, which give the last editor's name.
             dataTable_Files.Columns.Clear();
             dataTable_Files.Columns.Add(" ", typeof(Image));
 
             dataTable_Files.Columns.Add("Title");
             dataTable_Files.Columns.Add("Modified");
-            dataTable_Files.Columns.Add("Created");
+            dataTable_Files.Columns.Add("Modified By");
 
             // The first grid pages 10 rows. Each tree update rebuilds it with 20.
             gridViewData = new PrinoVex.Gadgets.PagingControl(dataTable_Files, 10);
@@ -861,6 +861,9 @@ namespace QUARENOR.Migration.Sharepoint
             gridViewData.DataGrid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle7;
             gridViewData.SearchPanel = false;
 
+            // The grid it replaces is disposed, so that its window handles are released.
+            while (tableLayoutPanel_forGrid.Controls.Count > 0)
+                tableLayoutPanel_forGrid.Controls[0].Dispose();
             tableLayoutPanel_forGrid.Controls.Clear();
             tableLayoutPanel_forGrid.Controls.Add(gridViewData);
         }
