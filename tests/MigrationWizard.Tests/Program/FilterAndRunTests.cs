@@ -230,6 +230,45 @@ namespace MigrationWizard.Tests
             }
         }
 
+        [Fact]
+        public void Run_CancelledWhileTheSiteIsSlowToMakeDatesWritable_EndsTerminated()
+        {
+            using (SharePointSite site = SharePointSite.Start())
+            {
+                bool ok;
+                Assert.Null(SharepointConnector.CreateList(site.User, site.Password, site.Url + "/", "Docs", out ok));
+                SharepointConnector.UserName = site.User;
+                SharepointConnector.Password = site.Password;
+                DataTable files = new DataTable();
+                foreach (string column in new[] { "PathType", "FilePath", "RootFolderPath" })
+                    files.Columns.Add(column);
+                files.Rows.Add("File", NewFile("a.txt"), null);
+                ObjectHolder.obj_SelectedFilesWithMetaData = files;
+                ObjectHolder.obj_ListColumnMetaData = new Dictionary<string, ListColumnMetaData>();
+                ObjectHolder.obj_strTotalNoFiles = "1";
+                ObjectHolder.obj_strTotalFileSize = "10";
+                ObjectHolder.obj_strTargetLocation = site.Url + "/Docs/";
+                ObjectHolder.obj_boolMaintainDates = true;
+                ObjectHolder.obj_strJobName = "Run" + Guid.NewGuid().ToString("N");
+                JobStatus status = Show(new JobStatus(window));
+
+                List<string> alerts;
+                using (Ui ui = Ui.Answer(DialogResult.Yes))
+                {
+                    status.uploadFromDataTable();
+                    // The site answers nothing while the run makes Created and Modified writable; the user cancels meanwhile.
+                    lock (Get<object>(Get<SharePointServer.SiteServer>(site, "server"), "gate"))
+                        Get<Button>(status, "btn_cancel").PerformClick();
+                    Assert.True(Ui.WaitFor(() => window.menuStrip_File.Enabled));
+                    alerts = ui.Texts;
+                }
+
+                Assert.Equal(new[] { "Are you sure, you like to stop Migartion process ?", "Migration process terminated." }, alerts);
+                Assert.Equal("Terminated by user", Get<Label>(status, "lbl_JobStatus").Text);
+                Assert.Equal("Terminated", ObjectHolder.obj_strJobStatus);
+            }
+        }
+
         internal static XmlElement Item(SharePointSite site, string folder, string name)
         {
             XmlNode node;

@@ -150,5 +150,48 @@ namespace MigrationWizard.Tests
                 Directory.Delete(temp, true);
             }
         }
+
+        /// <summary>Runs a Notes job of one database on the status screen; cancelFirst confirms Cancel as it starts.</summary>
+        private JobStatus Run(string database, bool cancelFirst, out List<string> alerts)
+        {
+            Ui.ShipBesideHost();
+            string nsf = Path.Combine(dir, "ann.nsf");
+            File.WriteAllText(nsf, database);
+            ObjectHolder.obj_strSelectedOption = "Lotes Notes Emails to Sharepoint";
+            ObjectHolder.obj_SelectedNsfFiles = new DataTable();
+            foreach (string column in new[] { "NSF Name", "User Folder Name", "Output Folder Path" })
+                ObjectHolder.obj_SelectedNsfFiles.Columns.Add(column);
+            ObjectHolder.obj_SelectedNsfFiles.Rows.Add(nsf, "ann", null);
+            ObjectHolder.obj_strTotalNoFiles = "1";
+            ObjectHolder.obj_strTotalFileSize = new FileInfo(nsf).Length.ToString(CultureInfo.InvariantCulture);
+            ObjectHolder.obj_strTargetLocation = "http://127.0.0.1:1/Mail/";
+            ObjectHolder.obj_strJobName = "Notes" + Guid.NewGuid().ToString("N");
+            window.Show();
+            JobStatus status = new JobStatus(window);
+            window.mainPanel.Controls.Add(status);
+            string[] temps = Directory.GetDirectories(Application.StartupPath, "Temp*");
+            using (Ui ui = Ui.Answer(DialogResult.Yes))
+            {
+                if (cancelFirst)
+                    Click(status, "btn_cancel");
+                status.uploadFromDataTable();
+                Assert.True(Ui.WaitFor(() => window.menuStrip_File.Enabled));
+                alerts = ui.Texts;
+            }
+            foreach (string temp in Directory.GetDirectories(Application.StartupPath, "Temp*").Except(temps))
+                Directory.Delete(temp, true);
+            return status;
+        }
+
+        [Fact]
+        public void NotesRun_CancelledBeforeADatabaseIsQueued_EndsTerminated()
+        {
+            List<string> alerts;
+            JobStatus status = Run(NsfReaderTests.Database, true, out alerts);
+
+            Assert.Equal(new[] { "Are you sure, you like to stop Migartion process ?", "Migration process terminated." }, alerts);
+            Assert.Equal("Terminated by user", Get<Label>(status, "lbl_JobStatus").Text);
+            Assert.Equal("Terminated", ObjectHolder.obj_strJobStatus);
+        }
     }
 }

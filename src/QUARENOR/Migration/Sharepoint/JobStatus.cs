@@ -379,18 +379,24 @@ namespace QUARENOR.Migration.Sharepoint
                         m_objThreadData.dataRow = dt.Rows[i];
                         // The count rises before the item is queued, so the decrement in
                         // startUploadThread's finally block never runs for an item that was not
-                        // counted.
-                        m_ThreadCount++;
+                        // counted. The rise is atomic, as the decrements are, so an item that
+                        // finishes meanwhile cannot lose it.
+                        Interlocked.Increment(ref m_ThreadCount);
 
                         System.Threading.WaitCallback W_Call = new System.Threading.WaitCallback(startUploadThread);
                         System.Threading.ThreadPool.QueueUserWorkItem(W_Call, m_objThreadData);
                     }
 
                 }
-                // Blocks this background thread until the last running item signals.
-                // uploadFromDataTable returns before starting the thread when the table is empty,
-                // so this wait is only reached after at least one row has been looked at.
-                ManualResetEventInstance.WaitOne();
+                // Blocks this background thread until no queued item is outstanding. An item that
+                // finished while later rows were still being queued may have signalled early, so
+                // the count is read again after each signal; with nothing queued (a cancel before
+                // the first row) there is nothing to wait for.
+                while (m_ThreadCount != 0)
+                {
+                    ManualResetEventInstance.WaitOne();
+                    ManualResetEventInstance.Reset();
+                }
                 timer.Stop();
                 ExceptionLogger.LogInformation("Uploading completed in " + timer.Elapsed.TotalSeconds);
 
@@ -1220,13 +1226,19 @@ namespace QUARENOR.Migration.Sharepoint
                             // Overwrites column 2 of each selected NSF row with the temp path,
                             // which StartConversionThread reads as its output folder.
                             m_objThreadData.dataRow[2] = tempFolderPath;
-                            m_ThreadCount++;
+                            Interlocked.Increment(ref m_ThreadCount);
 
                             System.Threading.WaitCallback W_Call = new System.Threading.WaitCallback(StartConversionThread);
                             System.Threading.ThreadPool.QueueUserWorkItem(W_Call, m_objThreadData);
                         }
                     }
-                    ManualResetEventInstance.WaitOne();
+                    // As in uploadFiles: waits until no queued item is outstanding, and not at all
+                    // when a cancel left nothing queued.
+                    while (m_ThreadCount != 0)
+                    {
+                        ManualResetEventInstance.WaitOne();
+                        ManualResetEventInstance.Reset();
+                    }
 
                     timer.Stop();
                     ExceptionLogger.LogInformation("Uploading completed in " + timer.Elapsed.TotalSeconds);
