@@ -114,7 +114,8 @@ namespace QUARENOR.Migration.Sharepoint
 
         /// <summary>
         /// SharePoint folder URLs already created or attempted during this run. It is shared by all
-        /// pool work items, and each entry ends with "/".
+        /// pool work items, which lock it while they look a folder up and create it, and each
+        /// entry ends with "/".
         /// </summary>
         ArrayList existingFolderPaths = new ArrayList();
         private int m_ProgressValue = 0;
@@ -514,7 +515,7 @@ namespace QUARENOR.Migration.Sharepoint
                     string pathType = dataRow["PathType"].ToString();
                     // Counts rows started, not rows succeeded. updateProgressbar and cleanGridView
                     // read it.
-                    g_proceededFileCounter++;
+                    Interlocked.Increment(ref g_proceededFileCounter);
 
                     if (pathType == "File")
                     {
@@ -538,7 +539,7 @@ namespace QUARENOR.Migration.Sharepoint
                         // metadata failed.
                         if (uploadFileStatus == true) // if uploaded completed successfully
                         {
-                            g_fileCompletedCounter++;
+                            Interlocked.Increment(ref g_fileCompletedCounter);
                             this.Invoke(new UpdateLabels(updateLabelValue), lbl_TotalCompletedFile, g_fileCompletedCounter.ToString());
                         }
 
@@ -646,7 +647,7 @@ namespace QUARENOR.Migration.Sharepoint
 
                             }
                             // Counts one error per file, whether metadata, upload or both failed.
-                            g_totalErrorCounter++;
+                            Interlocked.Increment(ref g_totalErrorCounter);
                             this.Invoke(new UpdateLabels(updateLabelValue), lbl_TotalErrors, g_totalErrorCounter.ToString());
                             Application.DoEvents();
                         }
@@ -681,29 +682,32 @@ namespace QUARENOR.Migration.Sharepoint
                         string currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
                         // The folder is recorded as existing even when CreateFolder reported
                         // failure, so it is not tried again this run.
-                        if (!existingFolderPaths.Contains(currentFolderPathToCreate))
+                        lock (existingFolderPaths)
                         {
-                            bool sheptrVersionStatus;
-                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out sheptrVersionStatus);
-                            if (!sheptrVersionStatus)
+                            if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                             {
-                                if (err != null)
+                                bool sheptrVersionStatus;
+                                SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out sheptrVersionStatus);
+                                if (!sheptrVersionStatus)
                                 {
-                                    ExceptionLogger.LogInformation("Error: create root folder=" + rootFolderName);
-                                    try
+                                    if (err != null)
                                     {
-                                        ExceptionLogger.LogInformation("Job Status->upload->CreateFolder->" + err.Message);
-                                    }
-                                    catch (Exception ex)
-                                    {
-                                        ExceptionLogger.LogInformation("JobStatus->startUploadThread()->createRootFolder->errObj is null");
-                                        ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                        ExceptionLogger.LogInformation("Error: create root folder=" + rootFolderName);
+                                        try
+                                        {
+                                            ExceptionLogger.LogInformation("Job Status->upload->CreateFolder->" + err.Message);
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            ExceptionLogger.LogInformation("JobStatus->startUploadThread()->createRootFolder->errObj is null");
+                                            ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                        }
                                     }
                                 }
-                            }
-                            currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
-                            existingFolderPaths.Add(currentFolderPathToCreate);
+                                currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
+                                existingFolderPaths.Add(currentFolderPathToCreate);
 
+                            }
                         }
                         destinationPathTilRoot = currentFolderPathToCreate;
 
@@ -724,25 +728,28 @@ namespace QUARENOR.Migration.Sharepoint
                                     string subFolderName = Path.GetFileName(subFolders[i]);
                                     currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
 
-                                    if (!existingFolderPaths.Contains(currentFolderPathToCreate))
+                                    lock (existingFolderPaths)
                                     {
-                                        bool sheptrVersionStatus;
-                                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out sheptrVersionStatus);
-                                        if (!sheptrVersionStatus)
+                                        if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                                         {
-                                            ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
-                                            try
+                                            bool sheptrVersionStatus;
+                                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out sheptrVersionStatus);
+                                            if (!sheptrVersionStatus)
                                             {
-                                                ExceptionLogger.LogInformation("Job Status->upload->CreateSubFolder->" + err.Message);
+                                                ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
+                                                try
+                                                {
+                                                    ExceptionLogger.LogInformation("Job Status->upload->CreateSubFolder->" + err.Message);
+                                                }
+                                                catch (Exception ex)
+                                                {
+                                                    ExceptionLogger.LogInformation("JobStatus->startUploadThread()->CreateSubFolder->errObj is null");
+                                                    ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                                }
                                             }
-                                            catch (Exception ex)
-                                            {
-                                                ExceptionLogger.LogInformation("JobStatus->startUploadThread()->CreateSubFolder->errObj is null");
-                                                ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
-                                            }
+                                            currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
+                                            existingFolderPaths.Add(currentFolderPathToCreate);
                                         }
-                                        currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
-                                        existingFolderPaths.Add(currentFolderPathToCreate);
                                     }
                                     destinationPathTilRoot = currentFolderPathToCreate;
                                 }
@@ -860,7 +867,7 @@ namespace QUARENOR.Migration.Sharepoint
                                             #endregion
 
                                         }
-                                        g_totalErrorCounter++;
+                                        Interlocked.Increment(ref g_totalErrorCounter);
                                         this.Invoke(new UpdateLabels(updateLabelValue), lbl_TotalErrors, g_totalErrorCounter.ToString());
                                         Application.DoEvents();
                                     }
