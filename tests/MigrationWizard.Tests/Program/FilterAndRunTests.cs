@@ -269,6 +269,48 @@ namespace MigrationWizard.Tests
             }
         }
 
+        [Fact]
+        public void Run_FileInAFolderWhoseColumnsFail_IsCountedAndLoggedAsAnError()
+        {
+            using (SharePointSite site = SharePointSite.Start())
+            {
+                bool ok;
+                string lib = site.Url + "/Docs/";
+                Assert.Null(SharepointConnector.CreateList(site.User, site.Password, site.Url + "/", "Docs", out ok));
+                SharepointConnector.UserName = site.User;
+                SharepointConnector.Password = site.Password;
+                DataTable files = new DataTable();
+                foreach (string column in new[] { "PathType", "FilePath", "RootFolderPath", "Pages" })
+                    files.Columns.Add(column);
+                string bad = NewFile("Tree/sub/bad.txt");
+                files.Rows.Add("Folder", bad, Path.Combine(dir, "Tree"), "many");
+                ObjectHolder.obj_ListColumnMetaData = new Dictionary<string, ListColumnMetaData>
+                {
+                    { "Pages", new ListColumnMetaData { DataType = "Number", Description = "", IsRequired = "FALSE", CreateNew = true } },
+                };
+                ObjectHolder.obj_SelectedFilesWithMetaData = files;
+                ObjectHolder.obj_strTotalNoFiles = "1";
+                ObjectHolder.obj_strTotalFileSize = "10";
+                ObjectHolder.obj_strTargetLocation = lib;
+                ObjectHolder.obj_strJobName = "Run" + Guid.NewGuid().ToString("N");
+                JobStatus status = Show(new JobStatus(window));
+
+                using (Ui.Answer())
+                {
+                    status.uploadFromDataTable();
+                    Assert.True(Ui.WaitFor(() => window.menuStrip_File.Enabled, 120));
+                }
+
+                Assert.Equal("1", Get<Label>(status, "lbl_TotalCompletedFile").Text);
+                Assert.Equal("1", Get<Label>(status, "lbl_TotalErrors").Text);
+                DataGridViewRow row = Assert.Single(Get<DataGridView>(status, "gridview_Completed").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(lib + "Tree/sub/", row.Cells["CompletedDestinationPath"].Value);
+                string log = Get<string>(status, "errLogFile");
+                Assert.Contains("FilePath =" + bad, File.ReadAllText(log));
+                File.Delete(log);
+            }
+        }
+
         internal static XmlElement Item(SharePointSite site, string folder, string name)
         {
             XmlNode node;

@@ -766,15 +766,14 @@ namespace QUARENOR.Migration.Sharepoint
                                     errObj = SharepointLibrary.SharepointConnector.UploadFilesWithMetaInfo(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, filePath, destinationPathTilRoot, columnNameValuePair, out applyMetaDataStatus, out uploadFileStatus);
                                     if (uploadFileStatus == true) // if uploaded completed successfully
                                     {
-                                        g_fileCompletedCounter++;
+                                        Interlocked.Increment(ref g_fileCompletedCounter);
                                         this.Invoke(new UpdateLabels(updateLabelValue), lbl_TotalCompletedFile, g_fileCompletedCounter.ToString());
                                     }
 
-                                    // Unlike the flat-file branch, this branch treats either
-                                    // status being true as success. A file that uploaded but whose
-                                    // metadata failed is shown Completed, with no error count and
-                                    // no error log entry.
-                                    if (applyMetaDataStatus == true || uploadFileStatus == true)
+                                    // As in the flat-file branch, only a file whose upload and
+                                    // metadata both succeeded counts as a success; any other is
+                                    // marked, counted as an error and logged below.
+                                    if (applyMetaDataStatus == true && uploadFileStatus != false)
                                     {
                                         // MetaData and File Uploaded Properly
                                         if (ObjectHolder.obj_boolMaintainDates == true)
@@ -806,7 +805,7 @@ namespace QUARENOR.Migration.Sharepoint
                                     else
                                     {
                                         // Error Occured
-                                        this.Invoke(new UpdateGridView(updateGridView), filePath, destinationPath, "Completed");
+                                        this.Invoke(new UpdateGridView(updateGridView), filePath, destinationPathTilRoot, "Completed");
                                         if (applyMetaDataStatus == false)
                                         {
                                             #region Metadata update Failed
@@ -1667,8 +1666,7 @@ namespace QUARENOR.Migration.Sharepoint
 
                                 errObj = SharepointLibrary.SharepointConnector.UploadFilesWithMetaInfo(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, filePath, destinationPathTilRoot, columnNameValuePair, out applyMetaDataStatus, out uploadFileStatus);
 
-                                // Either status being true counts as success here, as in the
-                                // folder branch for plain files.
+                                // Either status being true counts as success here.
                                 if (applyMetaDataStatus == true || uploadFileStatus == true)
                                 {
                                     // MetaData and File Uploaded Properly
