@@ -126,7 +126,7 @@ namespace MigrationWizard.Tests
                 });
                 Assert.Equal(new[] { "Migration Completed Successfully." }, alerts);
 
-                // Each mail's .eml (deleted after its conversion) named the .msg that the upload then missed.
+                // Each mail whose conversion was refused keeps its .eml, and no upload of the missing .msg is tried.
                 string temp = (string)ObjectHolder.obj_SelectedNsfFiles.Rows[0][2];
                 string[] messages;
                 using (FileStream stream = new FileStream(logFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
@@ -134,12 +134,12 @@ namespace MigrationWizard.Tests
                     stream.Seek(logStart, SeekOrigin.Begin);
                     messages = new StreamReader(stream).ReadToEnd().Split('\n');
                 }
-                Assert.Equal(new[] { "Bob Mail/Hello.msg", "Bob Mail/Inbox/Re_ Hello.msg", "ann/Budget (1).msg", "ann/Budget.msg", "ann/Projects/2011/Plan_ v2_.msg" },
-                    messages.Where(m => m.Contains("Error while uploading file:")).Select(m => m.Substring(m.IndexOf(temp) + temp.Length + 1).Replace('\\', '/')).OrderBy(p => p, StringComparer.Ordinal));
+                Assert.Equal(new[] { "Bob Mail/Hello.eml", "Bob Mail/Inbox/Re_ Hello.eml", "ann/Budget (1).eml", "ann/Budget.eml", "ann/Projects/2011/Plan_ v2_.eml" },
+                    Directory.GetFiles(temp, "*.*", SearchOption.AllDirectories).Select(f => f.Substring(temp.Length + 1).Replace('\\', '/')).OrderBy(p => p, StringComparer.Ordinal));
                 Assert.Equal(5, messages.Count(m => m.Contains("MsgConvert: the license key is not set.")));
-                Assert.Empty(Directory.GetFiles(temp, "*.*", SearchOption.AllDirectories));
+                Assert.DoesNotContain(messages, m => m.Contains("Error while uploading file:"));
                 Assert.True(Directory.Exists(Path.Combine(temp, "ann", "Projects", "2011")));
-                Assert.Equal(new[] { "ann", "Bob Mail" }, Names(site, site.Url + "/Mail/"));
+                Assert.Empty(Names(site, site.Url + "/Mail/"));
                 Assert.Equal("2", ObjectHolder.obj_strTotalCompletedFile);
 
                 string job = ObjectHolder.obj_strJobName;
@@ -192,6 +192,16 @@ namespace MigrationWizard.Tests
             Assert.Equal(new[] { "Are you sure, you like to stop Migartion process ?", "Migration process terminated." }, alerts);
             Assert.Equal("Terminated by user", Get<Label>(status, "lbl_JobStatus").Text);
             Assert.Equal("Terminated", ObjectHolder.obj_strJobStatus);
+        }
+
+        [Fact]
+        public void NotesRun_DatabaseThatCannotBeRead_IsNotCountedCompleted()
+        {
+            List<string> alerts;
+            JobStatus status = Run("not a Notes database", false, out alerts);
+
+            Assert.Equal("0", Get<Label>(status, "lbl_TotalCompletedFile").Text);
+            Assert.Equal("0", ObjectHolder.obj_strTotalCompletedFile);
         }
     }
 }

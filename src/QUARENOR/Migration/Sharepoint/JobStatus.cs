@@ -131,7 +131,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         bool _stillWorking = true;
         /// <summary>
-        /// Serialises appends to the error log file.
+        /// Serialises appends to the error log file and to Report.csv.
         /// </summary>
         private object lockThis = new object();
 
@@ -1304,17 +1304,25 @@ namespace QUARENOR.Migration.Sharepoint
                 string filePath = (string)dataRow["User Folder Name"];
                 string destinationPath = (string)dataRow[2];
 
-                g_proceededFileCounter++;
+                Interlocked.Increment(ref g_proceededFileCounter);
                 this.Invoke(new UpdateGridView(updateGridView), sourcePath, filePath, "Processing");
                 Application.DoEvents();
-                // startConversion catches its own exceptions, so the file is counted completed
-                // whenever this call returns.
-                startConversion(sourcePath, destinationPath, filePath); // convert nsf to msg
-                g_fileCompletedCounter++;
+                // startConversion catches its own exceptions and answers whether the file was
+                // converted. Only a converted file is counted completed; one that failed is marked
+                // failed in the completed grid.
+                bool converted = startConversion(sourcePath, destinationPath, filePath); // convert nsf to msg
+                if (converted)
+                {
+                    Interlocked.Increment(ref g_fileCompletedCounter);
+                }
                 this.Invoke(new UpdateLabels(updateLabelValue), lbl_TotalCompletedFile, g_fileCompletedCounter.ToString());
                 updateProgressbar(-1, false);
                 Application.DoEvents();
                 this.Invoke(new UpdateGridView(updateGridView), sourcePath, filePath, "Completed");
+                if (!converted)
+                {
+                    this.Invoke(new UpdateGridView(updateGridView), sourcePath, filePath, "UploadFailed");
+                }
             }
             catch (Exception E)
             {
@@ -1329,7 +1337,7 @@ namespace QUARENOR.Migration.Sharepoint
             }
         }
 
-        private void startConversion(string strSourceNSFPath, string strOutputFolderPath, string strUserFolderName)
+        private bool startConversion(string strSourceNSFPath, string strOutputFolderPath, string strUserFolderName)
         {
             string strReportPath = null;
             string strMigrationOption = "-M";
@@ -1341,12 +1349,16 @@ namespace QUARENOR.Migration.Sharepoint
 
                 strReportPath = Application.StartupPath + "\\Report.csv";
                 // The header is written only when Report.csv does not exist yet. Every conversion
-                // then appends one row with elapsed milliseconds.
-                if (!File.Exists(strReportPath))
+                // then appends one row with elapsed milliseconds. Conversions run on pool threads
+                // at once, so each open of the file is made under lockThis.
+                lock (lockThis)
                 {
-                    objReport = new StreamWriter(strReportPath, true);
-                    objReport.WriteLine("PSTName, Source Path, DateTime, DestinationPath,TimeTaken, Status");
-                    objReport.Close();
+                    if (!File.Exists(strReportPath))
+                    {
+                        objReport = new StreamWriter(strReportPath, true);
+                        objReport.WriteLine("PSTName, Source Path, DateTime, DestinationPath,TimeTaken, Status");
+                        objReport.Close();
+                    }
                 }
 
                 System.Diagnostics.Stopwatch timer = new System.Diagnostics.Stopwatch();
@@ -1378,15 +1390,19 @@ namespace QUARENOR.Migration.Sharepoint
 
                 ExceptionLogger.LogInformation("=================== Extraction Ended for " + strSourceNSFPath + " ====================");
 
-                objReport = new StreamWriter(strReportPath, true);
-                objReport.WriteLine(strNSFName + "," + strSourceNSFPath + "," + DateTime.Now + "," + strOutputFolderPath + "," + timer.ElapsedMilliseconds + ",Success");
-                objReport.Close();
-
+                lock (lockThis)
+                {
+                    objReport = new StreamWriter(strReportPath, true);
+                    objReport.WriteLine(strNSFName + "," + strSourceNSFPath + "," + DateTime.Now + "," + strOutputFolderPath + "," + timer.ElapsedMilliseconds + ",Success");
+                    objReport.Close();
+                }
+                return true;
 
             }
             catch (Exception exp)
             {
                 ExceptionLogger.LogInformation(DateTime.Now.ToString() + "NSFtoMSGClass    ->  startConversion    ->  " + exp.StackTrace + System.Environment.NewLine + exp.Message);
+                return false;
             }
         }
 
@@ -1410,6 +1426,9 @@ namespace QUARENOR.Migration.Sharepoint
             catch (Exception exp)
             {
                 ExceptionLogger.LogInformation(DateTime.Now.ToString() + "NSFtoMSGClass    ->  ConvertNSFtoEML    ->  " + exp.StackTrace + System.Environment.NewLine + exp.Message);
+                // startConversion must see the failure, so it neither reports it as a success nor
+                // lets the file be counted completed.
+                throw;
             }
         }
 
@@ -1423,9 +1442,11 @@ namespace QUARENOR.Migration.Sharepoint
             string strFileFolder = null;
             string typeName = null;
             strMSG_Path = EML_Path.Replace(".eml", ".msg");
-            ConvertEMLtoMSG(EML_Path);
-            // The EML is deleted even when ConvertEMLtoMSG failed, because that method swallows
-            // its errors.
+            // A failed conversion writes no MSG: the EML is kept and nothing is uploaded.
+            if (!ConvertEMLtoMSG(EML_Path))
+            {
+                return;
+            }
             File.Delete(EML_Path);
 
             strFileFolder = Path.GetDirectoryName(strMSG_Path);
@@ -1449,7 +1470,8 @@ namespace QUARENOR.Migration.Sharepoint
         /// cal MailBee.OurlookMsg.dll to convert EML to MSG
         /// </summary>
         /// <param name="p_strEMLFilePath"></param>
-        private void ConvertEMLtoMSG(string p_strEMLFilePath)
+        /// <returns>false when the conversion failed and no MSG was written</returns>
+        private bool ConvertEMLtoMSG(string p_strEMLFilePath)
         {
             string strNewFilePath = null;
             try
@@ -1462,10 +1484,12 @@ namespace QUARENOR.Migration.Sharepoint
                 strNewFilePath = p_strEMLFilePath;
                 strNewFilePath = strNewFilePath.Replace(".eml", ".msg");
                 MailBee.OutlookMsg.MsgConvert.EmlToMsg(p_strEMLFilePath, strNewFilePath);
+                return true;
             }
             catch (Exception exp)
             {
                 ExceptionLogger.LogInformation(DateTime.Now.ToString() + "NSFtoMSGClass    ->  ConvertEMLtoMSG    ->  " + exp.StackTrace + System.Environment.NewLine + exp.Message);
+                return false;
             }
         }
 
