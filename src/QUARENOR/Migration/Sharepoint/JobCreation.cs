@@ -76,8 +76,8 @@ namespace QUARENOR.Migration.Sharepoint
         {
                 // The order must match the indices filled in BuildJobString, one value per column.
                 string[] ColumnList = { "JobName", "JobDesciption", "CreatedOn", "SelectedOption", "TotalFileCount", "TargetLocation", "Status" };
-            // Failures are logged and not rethrown, so the constructor completes even when no row
-            // is inserted.
+            // An exception is logged and rethrown, as in connectToDatabase, so the caller learns
+            // that no row was inserted.
             try {
                 string[] NewJon = BuildJobString();
                 bool Creationflag = obj_DataAccessLayer.CreateRecord("JobDetails", ColumnList, NewJon);
@@ -89,6 +89,7 @@ namespace QUARENOR.Migration.Sharepoint
             catch (Exception ex)
             {
                 ExceptionLogger.LogError("JobCreation", "CreateNewJob", ex);
+                throw;
             }
         }
 
