@@ -76,11 +76,10 @@ public class DataAccessLayerTests : IDisposable
     }
 
     [Fact]
-    public void NumericTextIsWrittenUnquoted()
+    public void DigitsWithLeadingZerosStayText()
     {
-        // Unquoted, 007 is the number 7; quoted it would stay the text '007'.
         dal.CreateRecord("JobDetails", Columns, Job("007"));
-        Assert.Equal("7", Rows()[0][0]);
+        Assert.Equal("007", Rows()[0][0]);
     }
 
     [Fact]

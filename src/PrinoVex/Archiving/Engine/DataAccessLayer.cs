@@ -154,13 +154,13 @@ namespace PrinoVex.Archiving.Engine
                 {
                     strFields = strFields + fields[i] + " ,";
 
-                    if (int.TryParse(data[i], out qty))
+                    if (int.TryParse(data[i], out qty) && qty.ToString() == data[i])
                     {
                         strValues = strValues + data[i] + ",";
                     }
                     else
                     {
-                        strValues = strValues + "'" + escapeValue(data[i]) + "' ,";
+                        strValues = strValues + (data[i] == null ? "NULL" : "'" + escapeValue(data[i]) + "'") + " ,";
                     }
                 }
                 strFields = strFields.Substring(0, strFields.Length - 1);
@@ -253,13 +253,13 @@ namespace PrinoVex.Archiving.Engine
                 int qty;
                 for (int i = 0; i < fields.Length; i++)
                 {
-                    if (int.TryParse(data[i], out qty))
+                    if (int.TryParse(data[i], out qty) && qty.ToString() == data[i])
                     {
                         sbaseQuery.Append(fields[i] + " =  " + data[i] + "  ,");
                     }
                     else
                     {
-                        sbaseQuery.Append(fields[i] + " = '" + escapeValue(data[i]) + "' ,");
+                        sbaseQuery.Append(fields[i] + " = " + (data[i] == null ? "NULL" : "'" + escapeValue(data[i]) + "'") + " ,");
                     }
                 }
                 string squery = sbaseQuery.ToString();
