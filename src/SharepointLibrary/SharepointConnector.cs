@@ -13,6 +13,7 @@ using System.Web.Services;
 using System.Web;
 using System.Web.Services.Protocols;
 using System.Runtime.CompilerServices;
+using System.Security;
 using PrinoVex.Migration.Sharepoint.ServerLists;
 using PrinoVex.Migration.Sharepoint.ServerWebs;
 using PrinoVex.Migration.Sharepoint.ServerCopy;
@@ -1534,7 +1535,7 @@ namespace SharepointLibrary
                         // FillInChoice='FALSE' RowOrdinal='0' ><CHOICES><CHOICE>A</CHOICE>
                         // <CHOICE>B</CHOICE> </CHOICES></Field></Method>. Required is left out
                         // when empty.
-                        newColumns = newColumns + "<Field Name='" + objListColumnMetaData.Key + "' Type='" + objListColumnMetaData.Value.DataType + "' DisplayName='" + objListColumnMetaData.Key + "' Description='" + objListColumnMetaData.Value.Description + "' ";
+                        newColumns = newColumns + "<Field Name='" + SecurityElement.Escape(objListColumnMetaData.Key) + "' Type='" + objListColumnMetaData.Value.DataType + "' DisplayName='" + SecurityElement.Escape(objListColumnMetaData.Key) + "' Description='" + SecurityElement.Escape(objListColumnMetaData.Value.Description) + "' ";
                         if (!string.IsNullOrEmpty(objListColumnMetaData.Value.IsRequired))
                         {
                             newColumns = newColumns + "Required='" + objListColumnMetaData.Value.IsRequired + "' ";
@@ -1556,7 +1557,7 @@ namespace SharepointLibrary
                         // Note columns never get a default value.
                         if (objListColumnMetaData.Value.DataType != "Note" && !string.IsNullOrEmpty(objListColumnMetaData.Value.DefaultValue))
                         {
-                            newColumns = newColumns + "<Default>" + objListColumnMetaData.Value.DefaultValue + "</Default> ";
+                            newColumns = newColumns + "<Default>" + SecurityElement.Escape(objListColumnMetaData.Value.DefaultValue) + "</Default> ";
                         }
                         if (objListColumnMetaData.Value.DataType == "Choice")
                         {
@@ -1565,7 +1566,7 @@ namespace SharepointLibrary
                             {
                                 for (int i = 0; i < objListColumnMetaData.Value.objCombo.Items.Count; i++)
                                 {
-                                    newColumns = newColumns + "<CHOICE>" + objListColumnMetaData.Value.objCombo.Items[i] + "</CHOICE> ";
+                                    newColumns = newColumns + "<CHOICE>" + SecurityElement.Escape(Convert.ToString(objListColumnMetaData.Value.objCombo.Items[i])) + "</CHOICE> ";
                                 }
                             }
                             newColumns = newColumns + "</CHOICES>";

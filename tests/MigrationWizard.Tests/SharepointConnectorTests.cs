@@ -296,6 +296,23 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void ListColumns_ApostropheInDescriptionAndAmpersandInChoice_AreAdded()
+        {
+            string lib = Library();
+            ListColumnMetaData dept = new ListColumnMetaData { DataType = "Choice", Description = "Who's in charge", CreateNew = true };
+            dept.objCombo = new ListColumnMetaData.ChoiceColumn { Items = new ArrayList { "Sales", "R&D" }, FillInChoice = "FALSE", DisplayFormat = "Dropdown" };
+            XmlNode columns;
+            bool ok;
+
+            Assert.Null(SharepointConnector.UpdateListView(site.User, site.Password, lib, new Dictionary<string, ListColumnMetaData> { { "Dept", dept } }, out ok));
+            SharepointConnector.GetListColumns(site.User, site.Password, lib, out columns, out ok);
+
+            XmlElement column = (XmlElement)columns.ChildNodes.Cast<XmlNode>().Single();
+            Assert.Equal("Who's in charge", column.GetAttribute("Description"));
+            Assert.Equal(new[] { "Sales", "R&D" }, column.GetElementsByTagName("CHOICE").Cast<XmlNode>().Select(c => c.InnerText));
+        }
+
+        [Fact]
         public void IsSiteUrl_TrueOnlyForAWebWithTheRightPassword()
         {
             string lib = Library();
