@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -279,7 +280,7 @@ namespace SharepointLibrary
                     {
                         DateTime dtParsed = DateTime.Parse(value);
                         //Clear time so we don't have localization issues
-                        dtParsed = DateTime.Parse(dtParsed.ToString("MM/dd/yyyy"));
+                        dtParsed = DateTime.Parse(dtParsed.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                         value = dtParsed.ToString("s") + "Z";
                     }
                     catch (Exception exifNotDate)

@@ -2,10 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Threading;
 using System.Xml;
 using SharepointLibrary;
 using Xunit;
@@ -140,6 +142,24 @@ namespace MigrationWizard.Tests
             Assert.NotNull(err);
             Assert.False(metaDone || uploaded);
             Assert.Equal("old", Get(lib + "a.txt"));
+        }
+
+        [Fact]
+        public void Upload_DateOnADayFirstMachine_KeepsDayAndMonth()
+        {
+            string lib = Library("Due", "DateTime");
+            bool metaDone, uploaded;
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                Assert.Null(Upload(File("a.txt", "x"), lib, new Dictionary<string, object> { { "Due", "03/04/2024" } }, out metaDone, out uploaded));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("2024-04-03 00:00:00", Row(Hierarchy(lib), "a.txt").GetAttribute("ows_Due"));
         }
 
         #endregion
