@@ -1182,7 +1182,7 @@ namespace SharepointLibrary
         /// <summary>
         /// Creates folderName under url with MKCOL. url must end with "/" and must not itself be a
         /// web; that case is refused. A folder with the same name already at this location is
-        /// reported as an Error. result is true only when the reason phrase is exactly CREATED.
+        /// reported as an Error. result is true only when the server answers 201 Created.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Error CreateFolder(string userName, string password, string url, string folderName, out bool result)
@@ -1272,7 +1272,7 @@ namespace SharepointLibrary
                         req.Method = "MKCOL";
                         HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
                         resp.Close();
-                        if (resp.StatusDescription == "CREATED")
+                        if (resp.StatusCode == HttpStatusCode.Created)
                         {
                             result = true;
                         }

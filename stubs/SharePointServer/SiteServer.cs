@@ -210,7 +210,7 @@ namespace SharePointServer
                     else
                     {
                         library.Add(rel, true, userName);
-                        Reply(response, 201, "text/plain", "201 CREATED", "CREATED");
+                        Reply(response, 201, "text/plain", "201 CREATED", "Created");
                     }
                     break;
                 case "DELETE":
