@@ -349,6 +349,7 @@ namespace SharepointLibrary
 
                 byte[] fileContents = new byte[2097152];
 
+                using (sourceStream)
                 using (Stream requestStream = request.GetRequestStream())
                 {
                     // Full 2097152-byte blocks are written first, then the remainder. A
