@@ -342,7 +342,7 @@ namespace SharepointLibrary
                 uploadStatus = false;
                 string fileName = Path.GetFileName(sourcePath);
                 destinationUrl = destinationUrl + fileName;
-                FileStream sourceStream = new FileStream(sourcePath, FileMode.Open);//Open existing file
+                FileStream sourceStream = new FileStream(sourcePath, FileMode.Open, FileAccess.Read);//Open existing file
                 WebRequest request = System.Net.WebRequest.Create(destinationUrl);
                 request.Credentials = new NetworkCredential(userName, password);
                 request.Method = "PUT";

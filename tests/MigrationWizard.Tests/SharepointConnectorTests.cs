@@ -145,6 +145,21 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void Upload_FileOpenForReadingElsewhere_IsUploadedWithoutOverwrite()
+        {
+            string lib = Library();
+            string source = File("a.txt", "content");
+            bool metaDone, uploaded;
+            SharepointConnector.OverWriteOrEdit = "edit";
+
+            using (new FileStream(source, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                Assert.Null(Upload(source, lib, null, out metaDone, out uploaded));
+            }
+            Assert.Equal("content", Get(lib + "a.txt"));
+        }
+
+        [Fact]
         public void Upload_DateOnADayFirstMachine_KeepsDayAndMonth()
         {
             string lib = Library("Due", "DateTime");
