@@ -22,10 +22,8 @@ namespace SharepointLibrary
     public class SharepointException:Exception
     {
   
-        public SharepointException (string errMsg)
+        public SharepointException (string errMsg) : base (errMsg)
         {
-            throw new Exception (errMsg);
-
         }
     }
 
