@@ -447,7 +447,7 @@ namespace SharepointLibrary
                 string testDestinationPath = destinationPath;
                 testDestinationPath = testDestinationPath.Substring(testDestinationPath.IndexOf("//") + 2);
                 testDestinationPath = testDestinationPath.Substring(testDestinationPath.IndexOf("/") + 1);
-                queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + testDestinationPath + "</Value></Contains></Where>";
+                queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + SecurityElement.Escape(testDestinationPath) + "</Value></Contains></Where>";
                 viewFields.InnerXml = "<FieldRef Name=\"ows_Editor\" />";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
                 XmlNode siteNode = listObject.GetList(siteName);
@@ -842,7 +842,7 @@ namespace SharepointLibrary
                 string testDestinationPath = destinationPath;
                 testDestinationPath = testDestinationPath.Substring(testDestinationPath.IndexOf("//") + 2);
                 testDestinationPath = testDestinationPath.Substring(testDestinationPath.IndexOf("/") + 1);
-                queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + testDestinationPath + "</Value></Contains></Where>";
+                queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + SecurityElement.Escape(testDestinationPath) + "</Value></Contains></Where>";
                 viewFields.InnerXml = "<FieldRef Name=\"ows_Editor\" />";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
                 XmlNode siteNode = listObject.GetList(siteName);
@@ -940,7 +940,7 @@ namespace SharepointLibrary
                     Error err = GetListData(userName, password, url, IsList.NO, out node, out result);
                     if (!result)
                     {
-                        if (ErrorObj == null)
+                        if (ErrorObj == null || ErrorObj == err)
                         {
                             ErrorObj = new Error();
                             ErrorObj.InnerError = new ArrayList();
@@ -972,7 +972,7 @@ namespace SharepointLibrary
                 Error err = GetListData(userName, password, url, IsList.YES, out resultantSiteNode, out result);
                 if (!result)
                 {
-                    if (ErrorObj == null)
+                    if (ErrorObj == null || ErrorObj == err)
                     {
                         ErrorObj = new Error();
                         ErrorObj.InnerError = new ArrayList();
@@ -1039,7 +1039,7 @@ namespace SharepointLibrary
                     Error err = GetFolderData(userName, password, url, out resultantListNode, out result);
                     if (!result)
                     {
-                        if (ErrorObj == null)
+                        if (ErrorObj == null || ErrorObj == err)
                         {
                             ErrorObj = new Error();
                             ErrorObj.isMultiple = true;
@@ -1139,7 +1139,7 @@ namespace SharepointLibrary
                 string testURL = url;
                 testURL = testURL.Substring(testURL.IndexOf("//") + 2);
                 testURL = testURL.Substring(testURL.IndexOf("/") + 1);
-                queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + testURL + "</Value></Contains></Where>";
+                queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + SecurityElement.Escape(testURL) + "</Value></Contains></Where>";
                 viewFields.InnerXml = "<FieldRef Name=\"ows_Editor\" />";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
                 XmlNode folderNode = listObject.GetListItems(folder, string.Empty, queryNode, null, string.Empty, queryOptions, null);
@@ -1231,7 +1231,7 @@ namespace SharepointLibrary
                 XmlElement queryOptions = doc.CreateElement("QueryOptions");
                 // Matches folders with this name anywhere in the list; the loop below keeps only
                 // the one at this location.
-                queryNode.InnerXml = "<Where><And><Eq><FieldRef Name='FileLeafRef' /><Value Type='Text'>" + folderName + "</Value></Eq><Eq><FieldRef Name='FSObjType' /><Value Type='Text'>1</Value></Eq></And></Where>";
+                queryNode.InnerXml = "<Where><And><Eq><FieldRef Name='FileLeafRef' /><Value Type='Text'>" + SecurityElement.Escape(folderName) + "</Value></Eq><Eq><FieldRef Name='FSObjType' /><Value Type='Text'>1</Value></Eq></And></Where>";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
                 XmlNode resultantList = listObject.GetListItems(siteName, string.Empty, queryNode, null, string.Empty, queryOptions, null);
                 //Match the list
@@ -1240,8 +1240,8 @@ namespace SharepointLibrary
                     try
                     {
                         // Only the first child carrying an ItemCount attribute is handled, because
-                        // the break after MKCOL ends the loop. An MKCOL failure is swallowed by
-                        // the catch below, which leaves result false and returns null.
+                        // the break after MKCOL ends the loop. An MKCOL failure leaves result false
+                        // and is returned as the Error.
                         string items = objList.Attributes["ItemCount"].Value.ToString();
                         if (items != "0")
                         {
@@ -1278,6 +1278,12 @@ namespace SharepointLibrary
                             result = true;
                         }
                         break;
+                    }
+                    catch (WebException ex)
+                    {
+                        ErrorObj = new Error();
+                        ErrorObj.Message = "Error in CreateFolder :: While Creating folder:" + folderName;
+                        ErrorObj.InnerException = ex;
                     }
                     catch (Exception ex)
                     {
