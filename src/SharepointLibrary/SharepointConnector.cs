@@ -151,9 +151,10 @@ namespace SharepointLibrary
 
 
                 // A single text line ending in "\n", with the document bytes appended right after
-                // it. meta_info takes the string already URL-encoded by encodeMetaData. The null
+                // it. document_name is URL-encoded here (a name with '&', ';' or brackets would break the
+                // line), and meta_info takes the string already URL-encoded by encodeMetaData. The null
                 // timestamp leaves comment empty, and keep_checked_out goes out as "false".
-                string html = String.Format("method=put+document%3a12.0.4518.1016&service_name=%2f&document=[document_name={0};meta_info=[{1}]]&put_option={2}&comment={3}&keep_checked_out={4}\n", (object)destUrl, (object)mData, (object)putOption, (object)HttpUtility.UrlEncode(resolve_timestamp), (object)keepCheckOut.ToString().ToLower());
+                string html = String.Format("method=put+document%3a12.0.4518.1016&service_name=%2f&document=[document_name={0};meta_info=[{1}]]&put_option={2}&comment={3}&keep_checked_out={4}\n", (object)HttpUtility.UrlEncode(destUrl), (object)mData, (object)putOption, (object)HttpUtility.UrlEncode(resolve_timestamp), (object)keepCheckOut.ToString().ToLower());
 
                 List<byte> byteData = new List<byte>();
                 byteData.AddRange(Encoding.UTF8.GetBytes(html));
