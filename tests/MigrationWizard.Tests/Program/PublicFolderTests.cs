@@ -134,6 +134,35 @@ namespace MigrationWizard.Tests
             }
         }
 
+        /// <summary>Next (until its progress dialog closes), then what it exported under Temp_publicFolder, which is removed again.</summary>
+        private string[] Export()
+        {
+            Assert.Empty(Ui.Alerts(() => Get<Button>(step, "btn_Next").PerformClick()));
+            Assert.True(Ui.WaitFor(() => !Application.OpenForms.OfType<Processing>().Any(f => f.Visible), 10));
+            string temp = Path.Combine(Application.StartupPath, "Temp_publicFolder");
+            try
+            {
+                return Directory.GetFileSystemEntries(temp, "*", SearchOption.AllDirectories).Select(p => p.Substring(temp.Length + 1)).OrderBy(p => p, StringComparer.Ordinal).ToArray();
+            }
+            finally
+            {
+                Directory.Delete(temp, true);
+            }
+        }
+
+        [Fact]
+        public void Next_RecordsEachOfTwoSameNamedFolders()
+        {
+            Mail("HR/Archive/hr.eml", "Cy <cy@example.com>", "HR archive");
+            Login("exch1", "tester");
+            TreeNode root = Get<TreeView>(step, "treeView_Folders").Nodes[0];
+            Click(root, "Sales").Nodes[0].Checked = true;
+            Click(root, "HR").Nodes[0].Checked = true;
+            string temp = Path.Combine(Application.StartupPath, "Temp_publicFolder");
+            Assert.Equal(new[] { "Archive", "Archive-Copy", "Archive-Copy/HR archive.msg", "Archive/Archived note.msg" }, Export());
+            Assert.Equal(new[] { "Archive", "Archive-Copy" }, ObjectHolder.obj_SelectedPathList.Cast<string>().Select(p => p.Substring(temp.Length + 1)));
+        }
+
         [Fact]
         public void Next_WithNothingTicked_Alerts_AndClosesTheProgressDialog()
         {

@@ -921,11 +921,9 @@ namespace QUARENOR.Migration.Sharepoint
                 for (int i = 0; i < selectedNodeList.Count; i++)
                 {
                     string selectedPath = selectedNodeList[i].ToString();
-                    traverseFolder(destination, selectedPath);
-                    FileInfo f = new FileInfo(selectedPath);
-                    string selectedFolderPath = destination + @"\" + f.Name;
-                    // Records the expected top folder of each traversal as a source path for the
-                    // later steps.
+                    // Records the top folder each traversal exported into (its "-Copy" name when
+                    // an earlier pick had the same name) as a source path for the later steps.
+                    string selectedFolderPath = traverseFolder(destination, selectedPath);
                     selectedPaths.Add(selectedFolderPath);
                     Application.DoEvents();
                 }
@@ -1024,7 +1022,7 @@ namespace QUARENOR.Migration.Sharepoint
             }
 
         }
-        private void traverseFolder(string destination, string selectedPath)
+        private string traverseFolder(string destination, string selectedPath)
         {
             FileInfo selecetdFile = null;
             Redemption.RDOFolder objFolder = null;
@@ -1175,7 +1173,7 @@ namespace QUARENOR.Migration.Sharepoint
             {
                 ExceptionLogger.LogError(this.GetType().Name, MethodBase.GetCurrentMethod().Name, ex);
             }
-
+            return destination;
         }
         #endregion
 
