@@ -151,6 +151,18 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void Login_DropsTheSubfoldersUntickedBefore()
+        {
+            Login("exch1", "tester");
+            TreeNode sales = Click(Get<TreeView>(step, "treeView_Folders").Nodes[0], "Sales");
+            sales.Checked = true;
+            sales.Nodes[1].Checked = false;
+            Login("exch1", "tester");
+            Get<TreeView>(step, "treeView_Folders").Nodes[0].Nodes[2].Checked = true;
+            Assert.Contains("Sales/Skip/Skipped.msg", Export());
+        }
+
+        [Fact]
         public void Next_RecordsEachOfTwoSameNamedFolders()
         {
             Mail("HR/Archive/hr.eml", "Cy <cy@example.com>", "HR archive");

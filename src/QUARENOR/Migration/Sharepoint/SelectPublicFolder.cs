@@ -275,11 +275,12 @@ namespace QUARENOR.Migration.Sharepoint
                 if (ObjectHolder.obj_boolExchangeLoginStatus)
                 {
                     // A new login drops the cached rows, the grid and the folder and item picks
-                    // from the previous session.
+                    // (unticked subfolders too) from the previous session.
                     dtable_Files.Rows.Clear();
                     g_AllFolderContents.Rows.Clear();
                     selectedNodeList = new ArrayList();
                     selectedPaths = new ArrayList();
+                    unSelectedChild = new ArrayList();
                     selectedFilesWithID = new Dictionary<string, string>();
                     // A server name is added to the suggestions and appended to the cache file
                     // only once, and only after a successful login.
