@@ -151,6 +151,15 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void TickingTheRoot_ExportsEveryTopFolder()
+        {
+            Login("exch1", "tester");
+            TreeNode root = Get<TreeView>(step, "treeView_Folders").Nodes[0];
+            Assert.Equal(new[] { "Selected folder contains unsupported Sharepoint folder name." }, Ui.Alerts(() => root.Checked = true));
+            Assert.Equal(new[] { "HR", "Sales" }, Export().Where(p => !p.Contains("/")));
+        }
+
+        [Fact]
         public void Login_DropsTheSubfoldersUntickedBefore()
         {
             Login("exch1", "tester");

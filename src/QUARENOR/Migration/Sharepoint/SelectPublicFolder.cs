@@ -808,7 +808,7 @@ namespace QUARENOR.Migration.Sharepoint
                     }
                 }
                 ndData = (NodeData)e.Node.Tag;
-                strFolderPath = ndData.FolderPath;
+                strFolderPath = ndData == null ? null : ndData.FolderPath;
 
                 if (e.Node.Nodes.Count != 0)
                 {
@@ -822,11 +822,17 @@ namespace QUARENOR.Migration.Sharepoint
                         childNode.Checked = blStatus;
                     }
                 }
+                // The root node holds no folder (it has no NodeData): its tick only cascades to
+                // the top folders, each of which is then a top-level pick.
+                if (ndData == null)
+                {
+                    return;
+                }
 
-                // When the parent is ticked, this folder is already exported by the parent's
-                // traversal. Unticking it only records its path in unSelectedChild so
+                // When the parent folder is ticked, this folder is already exported by the
+                // parent's traversal. Unticking it only records its path in unSelectedChild so
                 // traverseFolder skips it and its subtree, and re-ticking removes that record.
-                if (e.Node.Parent.Checked)//If parent has checked then
+                if (e.Node.Parent.Checked && e.Node.Parent.Tag != null)//If parent has checked then
                 {                    
                     if (blStatus)
                     {
@@ -843,9 +849,10 @@ namespace QUARENOR.Migration.Sharepoint
                         }
                     }
                 }
-                // When the parent is not ticked, this node is a top-level pick. selectedNodeList
-                // holds only these roots, and copySelected starts one traversal per entry.
-                if (!e.Node.Parent.Checked)
+                // When the parent is not a ticked folder, this node is a top-level pick.
+                // selectedNodeList holds only these roots, and copySelected starts one traversal
+                // per entry.
+                if (!e.Node.Parent.Checked || e.Node.Parent.Tag == null)
                 {
                     if (blStatus)
                     {
