@@ -185,6 +185,16 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void TickingTheParentOfAPickedFolder_ExportsThatFolderOnce()
+        {
+            Login("exch1", "tester");
+            TreeNode sales = Click(Get<TreeView>(step, "treeView_Folders").Nodes[0], "Sales");
+            sales.Nodes[0].Checked = true;
+            sales.Checked = true;
+            Assert.Equal(new[] { "Sales" }, Export().Where(p => !p.Contains("/")));
+        }
+
+        [Fact]
         public void Next_WithNothingTicked_Alerts_AndClosesTheProgressDialog()
         {
             Login("exch1", "tester");

@@ -820,6 +820,12 @@ namespace QUARENOR.Migration.Sharepoint
                         // therefore sees its parent already holding the new state and takes the
                         // matching branch below.
                         childNode.Checked = blStatus;
+                        // A child picked on its own before is now exported by this folder's
+                        // traversal, and no AfterCheck need follow for a child already ticked.
+                        if (blStatus && ndData != null)
+                        {
+                            selectedNodeList.Remove(((NodeData)childNode.Tag).FolderPath);
+                        }
                     }
                 }
                 // The root node holds no folder (it has no NodeData): its tick only cascades to
