@@ -185,6 +185,19 @@ namespace MigrationWizard.Tests
         }
 
         [Fact]
+        public void TickingTheShownFolder_TicksItsItemsInTheGrid()
+        {
+            Login("exch1", "tester");
+            TreeNode hr = Click(Get<TreeView>(step, "treeView_Folders").Nodes[0], "HR");
+            hr.Checked = true;
+            DataGridView view = Get<DataGridView>(step, "dgv_folderContents");
+            Assert.All(view.Rows.Cast<DataGridViewRow>(), row => Assert.True((bool)row.Cells[0].Value));
+            view.Rows[2].Cells[0].Value = false;
+            Call("dgv_folderContents_CellContentClick", view, new DataGridViewCellEventArgs(0, 2));
+            Assert.Equal(new[] { "HR", "HR/Report.msg", "HR/Report[0].msg" }, Export());
+        }
+
+        [Fact]
         public void TickingTheParentOfAPickedFolder_ExportsThatFolderOnce()
         {
             Login("exch1", "tester");

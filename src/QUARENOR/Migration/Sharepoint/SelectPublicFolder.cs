@@ -891,6 +891,11 @@ namespace QUARENOR.Migration.Sharepoint
                         selectedFilesWithID.Remove(dr[2].ToString());
                     }
                 }
+                // The grid holds copies of the rows, so the rows it shows of this folder follow too.
+                foreach (DataRow dr in dtable_Files.Select("FolderPath='" + (strFolderPath ?? "").Replace("'", "''") + "'"))
+                {
+                    dr[0] = blStatus;
+                }
 
             }
 
