@@ -760,8 +760,8 @@ namespace QUARENOR.Migration.Sharepoint
                         // still holds the old state. EditedFormattedValue gives the state the user
                         // just clicked to.
                         bool isSelected = (bool)cell.EditedFormattedValue;
-                        // Builds FolderPath + "\" + Subject. copySelected later takes
-                        // Path.GetDirectoryName of this to recover the folder, for example
+                        // Builds FolderPath + "\" + Subject. copySelected later cuts this at its
+                        // last '\' to recover the folder, for example
                         // "\Public Folders\Sales\Q1 plan" gives "\Public Folders\Sales".
                         string path = dr.Cells[3].Value + "\\" + dr.Cells[5].Value;
                         if (isSelected)
@@ -966,11 +966,9 @@ namespace QUARENOR.Migration.Sharepoint
 
                     objFolder = null;
                     folderpath = folderpath.Trim();
-                    // Path treats '/' as a directory separator too. A '/' in the subject would
-                    // otherwise make GetDirectoryName cut the path at the wrong place.
-                    folderpath = folderpath.Replace('/', '_');
-                    
-                    string path = Path.GetDirectoryName(folderpath);                    
+                    // The folder is the stored path up to the '\' put before the subject. Path is
+                    // not used: it takes a '/' in the folder name or subject for a separator too.
+                    string path = folderpath.Substring(0, folderpath.LastIndexOf('\\'));
 
                     objFolder = m_session.GetFolderFromPath(path);
                     if (objFolder.Items.Count != 0)
