@@ -1623,29 +1623,32 @@ namespace QUARENOR.Migration.Sharepoint
                     string rootFolderName = Path.GetFileName(jobCreationFolderPath);
                     //Create RootFolder
                     string currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
-                    if (!existingFolderPaths.Contains(currentFolderPathToCreate))
+                    lock (existingFolderPaths)
                     {
-                        bool sheptrVersionStatus;
-                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out sheptrVersionStatus);
-                        if (!sheptrVersionStatus)
+                        if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                         {
-                            if (err != null)
+                            bool sheptrVersionStatus;
+                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out sheptrVersionStatus);
+                            if (!sheptrVersionStatus)
                             {
-                                ExceptionLogger.LogInformation("Error: create root folder=" + rootFolderName);
-                                try
+                                if (err != null)
                                 {
-                                    ExceptionLogger.LogInformation("Job Status->upload->CreateFolder->" + err.Message);
-                                }
-                                catch (Exception ex)
-                                {
-                                    ExceptionLogger.LogInformation("JobStatus->startUploadThread()->createRootFolder->errObj is null");
-                                    ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                    ExceptionLogger.LogInformation("Error: create root folder=" + rootFolderName);
+                                    try
+                                    {
+                                        ExceptionLogger.LogInformation("Job Status->upload->CreateFolder->" + err.Message);
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        ExceptionLogger.LogInformation("JobStatus->startUploadThread()->createRootFolder->errObj is null");
+                                        ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                    }
                                 }
                             }
-                        }
-                        currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
-                        existingFolderPaths.Add(currentFolderPathToCreate);
+                            currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
+                            existingFolderPaths.Add(currentFolderPathToCreate);
 
+                        }
                     }
                     destinationPathTilRoot = currentFolderPathToCreate;
 
@@ -1659,25 +1662,28 @@ namespace QUARENOR.Migration.Sharepoint
                                 string subFolderName = Path.GetFileName(subFolders[i]);
                                 currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
 
-                                if (!existingFolderPaths.Contains(currentFolderPathToCreate))
+                                lock (existingFolderPaths)
                                 {
-                                    bool sheptrVersionStatus;
-                                    SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out sheptrVersionStatus);
-                                    if (!sheptrVersionStatus)
+                                    if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                                     {
-                                        ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
-                                        try
+                                        bool sheptrVersionStatus;
+                                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out sheptrVersionStatus);
+                                        if (!sheptrVersionStatus)
                                         {
-                                            ExceptionLogger.LogInformation("Job Status->upload->CreateSubFolder->" + err.Message);
+                                            ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
+                                            try
+                                            {
+                                                ExceptionLogger.LogInformation("Job Status->upload->CreateSubFolder->" + err.Message);
+                                            }
+                                            catch (Exception ex)
+                                            {
+                                                ExceptionLogger.LogInformation("JobStatus->startUploadThread()->CreateSubFolder->errObj is null");
+                                                ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                            }
                                         }
-                                        catch (Exception ex)
-                                        {
-                                            ExceptionLogger.LogInformation("JobStatus->startUploadThread()->CreateSubFolder->errObj is null");
-                                            ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
-                                        }
+                                        currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
+                                        existingFolderPaths.Add(currentFolderPathToCreate);
                                     }
-                                    currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
-                                    existingFolderPaths.Add(currentFolderPathToCreate);
                                 }
                                 destinationPathTilRoot = currentFolderPathToCreate;
                             }
