@@ -882,7 +882,8 @@ namespace QUARENOR.Migration.Sharepoint
                 // Every cached item row of this folder follows the folder's tick, so the grid and
                 // traverseFolder agree with it. Single picks from this folder are dropped from
                 // selectedFilesWithID so copySelected does not export them a second time.
-                DataRow[] drow = g_AllFolderContents.Select("FolderPath='" + (strFolderPath ?? "").Replace("'", "''") + "'");
+                string folderFilter = "FolderPath='" + (strFolderPath ?? "").Replace("'", "''") + "'";
+                DataRow[] drow = g_AllFolderContents.Select(folderFilter);
                 foreach (DataRow dr in drow)
                 {
                     dr[0] = blStatus;
@@ -892,7 +893,7 @@ namespace QUARENOR.Migration.Sharepoint
                     }
                 }
                 // The grid holds copies of the rows, so the rows it shows of this folder follow too.
-                foreach (DataRow dr in dtable_Files.Select("FolderPath='" + (strFolderPath ?? "").Replace("'", "''") + "'"))
+                foreach (DataRow dr in dtable_Files.Select(folderFilter))
                 {
                     dr[0] = blStatus;
                 }
