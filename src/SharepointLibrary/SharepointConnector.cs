@@ -73,14 +73,14 @@ namespace SharepointLibrary
             uploadStatus = false;
             isMetadataFailed = false;
             bool retVal = false;
-            Error procesInfo = null;
-            Error dataProcesInfo = null;
+            Error processInfo = null;
+            Error dataProcessInfo = null;
             try
             {
-                procesInfo = startDummyUploading(userName, password, sourcePath, destinationPath, metaDataDictionary, out metaDataStatus);
+                processInfo = startDummyUploading(userName, password, sourcePath, destinationPath, metaDataDictionary, out metaDataStatus);
                 if (metaDataStatus)
                 {
-                    dataProcesInfo = UploadDataInChunk(userName, password, sourcePath, destinationPath, out uploadStatus);
+                    dataProcessInfo = UploadDataInChunk(userName, password, sourcePath, destinationPath, out uploadStatus);
                 }
                 // Fallback through the Copy web service. It also runs when the metadata step
                 // failed and no PUT was tried. In that case a file can end up uploaded while
@@ -91,7 +91,7 @@ namespace SharepointLibrary
                     // the fallback.
                     if (OverWriteOrEdit == "overwrite")
                     {
-                        dataProcesInfo = MakeCopy(userName, password, sourcePath, destinationPath, out retVal);
+                        dataProcessInfo = MakeCopy(userName, password, sourcePath, destinationPath, out retVal);
                     }
                     if (retVal)
                     {
@@ -109,8 +109,8 @@ namespace SharepointLibrary
                 {
                     Error errorObj = new Error();
                     errorObj.InnerError = new ArrayList();
-                    errorObj.InnerError.Add(procesInfo);
-                    errorObj.InnerError.Add(dataProcesInfo);
+                    errorObj.InnerError.Add(processInfo);
+                    errorObj.InnerError.Add(dataProcessInfo);
                     errorObj.isMultiple = true;
                     return errorObj;
                 }
@@ -154,7 +154,7 @@ namespace SharepointLibrary
                 // it. document_name is URL-encoded here (a name with '&', ';' or brackets would break the
                 // line), and meta_info takes the string already URL-encoded by encodeMetaData. The null
                 // timestamp leaves comment empty, and keep_checked_out goes out as "false".
-                string html = String.Format("method=put+document%3a12.0.4518.1016&service_name=%2f&document=[document_name={0};meta_info=[{1}]]&put_option={2}&comment={3}&keep_checked_out={4}\n", (object)HttpUtility.UrlEncode(destUrl), (object)mData, (object)putOption, (object)HttpUtility.UrlEncode(resolve_timestamp), (object)keepCheckOut.ToString().ToLower());
+                string html = String.Format("method=put+document%3a12.0.4518.1016&service_name=%2f&document=[document_name={0};meta_info=[{1}]]&put_option={2}&comment={3}&keep_checked_out={4}\n", HttpUtility.UrlEncode(destUrl), mData, putOption, HttpUtility.UrlEncode(resolve_timestamp), keepCheckOut.ToString().ToLower());
 
                 List<byte> byteData = new List<byte>();
                 byteData.AddRange(Encoding.UTF8.GetBytes(html));
@@ -177,7 +177,7 @@ namespace SharepointLibrary
                         // text from "msg=" up to the next "<li>" becomes the exception message. If
                         // either marker is missing, Substring throws and that exception is
                         // returned instead.
-                        if (result.IndexOf(((char)10)+"<p>message=successfully")<0)
+                        if (result.IndexOf("\n<p>message=successfully")<0)
                         {
                             string errorMessage = result.Substring(result.IndexOf("msg="));
                             errorMessage = errorMessage.Substring(0, errorMessage.IndexOf("<li>"));
@@ -262,14 +262,14 @@ namespace SharepointLibrary
             {
                 if (val.Value != null)
                 {
-                    string crmName = val.Key;
+                    string propertyName = val.Key;
                     string value = escapeVectorChars(val.Value.ToString());
                     // Title is sent under the property name vti_title; every other key goes under
                     // its own name.
-                    switch (crmName)
+                    switch (propertyName)
                     {
                         case "Title":
-                            crmName = "vti_title";
+                            propertyName = "vti_title";
                             break;
                     }
 
@@ -296,7 +296,7 @@ namespace SharepointLibrary
                     {
                         value = ((DateTime)val.Value).ToString("s") + "Z";
                     }
-                    strData.AppendFormat("{0};{1}W|{2};", crmName, type, value);
+                    strData.AppendFormat("{0};{1}W|{2};", propertyName, type, value);
                 }
             }
             return HttpUtility.UrlEncode(strData.ToString().TrimEnd(';'));
@@ -640,14 +640,14 @@ namespace SharepointLibrary
                 updateStatus = true;
                 
             }
-            catch (Exception ex_updateReadORy)
+            catch (Exception ex_updateReadOnly)
             {
                 if (errObject == null)
                 {
                     errObject = new Error();
                 }
                 errObject.isMultiple = false;
-                errObject.InnerException = ex_updateReadORy;
+                errObject.InnerException = ex_updateReadOnly;
                 errObject.Message += "Exception while updating field readonly to FALSE!";
                 updateStatus = false;
             }
@@ -723,7 +723,7 @@ namespace SharepointLibrary
                 }
                 updateStatus = true;
             }
-            catch (Exception ex_updateReadORy)
+            catch (Exception ex_updateReadOnly)
             {
                 updateStatus = false;
                 if (errObject == null)
@@ -731,7 +731,7 @@ namespace SharepointLibrary
                     errObject = new Error();
                     errObject.InnerError = new ArrayList();
                 }
-                errObject.InnerError.Add(ex_updateReadORy);
+                errObject.InnerError.Add(ex_updateReadOnly);
                 errObject.isMultiple = true;
                 errObject.Message += "Exception while updating readonly to TRUE!";
                 updateStatus = false;
@@ -758,24 +758,24 @@ namespace SharepointLibrary
                 copyWS.Credentials = new NetworkCredential(userName, password);
                 string fileFullName = destinationPath + System.IO.Path.GetFileName(sourcePath);
                 string[] copyDestinationURL = { fileFullName };
-                CopyResult CRes = new CopyResult();
-                CopyResult CRes1 = new CopyResult();
-                CopyResult[] CRes2 = { CRes, CRes1 };
+                CopyResult firstResult = new CopyResult();
+                CopyResult secondResult = new CopyResult();
+                CopyResult[] results = { firstResult, secondResult };
                 FieldInformation fiDescription = new FieldInformation();
                 fiDescription.DisplayName = "Description";
                 fiDescription.Type = FieldType.Text;
                 fiDescription.Value = "Ticket";
                 FieldInformation[] Fieldinfo = { fiDescription };
                 FileStream read = new FileStream(sourcePath, FileMode.Open, FileAccess.Read);
-                byte[] Params1 = new byte[read.Length];
+                byte[] fileContents = new byte[read.Length];
                 byte[] CopyDestinationInfo = new byte[read.Length];
-                int intBufferSize = read.Read(Params1, 0, Convert.ToInt32(read.Length));
+                int intBufferSize = read.Read(fileContents, 0, Convert.ToInt32(read.Length));
                 read.Close();
-                uint copyResult = copyWS.CopyIntoItems(sourcePath, copyDestinationURL, Fieldinfo, Params1, out CRes2);
-                if (!string.IsNullOrEmpty(CRes2[0].ErrorMessage))
+                uint copyResult = copyWS.CopyIntoItems(sourcePath, copyDestinationURL, Fieldinfo, fileContents, out results);
+                if (!string.IsNullOrEmpty(results[0].ErrorMessage))
                 {
                     copyStatus = false;
-                    throw new Exception(CRes2[0].ErrorMessage);
+                    throw new Exception(results[0].ErrorMessage);
                 }
                 else
                 {
@@ -882,9 +882,9 @@ namespace SharepointLibrary
                 string batch = "<Batch OnError='Continue'><Method ID='1' Cmd='Delete'>";
                 batch = batch + "<Field Name='ID'>" + itemID + "</Field> <Field Name='FileRef'>" + fileName + "</Field></Method></Batch>";
                 doc_parseXml.LoadXml(batch);
-                XmlNode ndResults2 = listObject.UpdateListItems(listID, doc_parseXml.DocumentElement);
+                XmlNode ndResults = listObject.UpdateListItems(listID, doc_parseXml.DocumentElement);
                 errorText = null;
-                ex_parseNode = parseXmlnode(ndResults2, out errorText);
+                ex_parseNode = parseXmlnode(ndResults, out errorText);
                 if (errorText != null)
                 {
                     if (errorObj == null)
@@ -1359,7 +1359,7 @@ namespace SharepointLibrary
                 XmlNode siteNode = listObject.GetListCollection();
                 result = true;
             }
-            catch (Exception ex_updateReadORy)
+            catch (Exception ex)
             {
                 result = false;
             }
