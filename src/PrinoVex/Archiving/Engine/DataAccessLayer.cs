@@ -184,8 +184,8 @@ namespace PrinoVex.Archiving.Engine
             {
                 if (!(data[i] == "") && (data[i] != null))
                 {
-                    byte[] dp = System.Text.Encoding.UTF8.GetBytes(data[i]);
-                    data[i] = System.Text.Encoding.UTF8.GetString(dp);
+                    byte[] utf8Bytes = System.Text.Encoding.UTF8.GetBytes(data[i]);
+                    data[i] = System.Text.Encoding.UTF8.GetString(utf8Bytes);
                 }
                 return;
             }
