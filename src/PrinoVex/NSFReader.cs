@@ -12,7 +12,7 @@ namespace PrinoVex
     /// </summary>
     public class NSFReader : FileTextReader
     {
-        public delegate void MailEMLCreatedDelegate(string EML_Path, string OrignalDestFolderPath);
+        public delegate void MailEMLCreatedDelegate(string EML_Path, string OriginalDestFolderPath);
 
         /// <summary>
         /// Raised once per mail, after its .eml is written, with the destination given to Convert.

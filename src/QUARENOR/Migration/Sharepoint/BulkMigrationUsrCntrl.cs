@@ -14,7 +14,7 @@ namespace QUARENOR.Migration.Sharepoint
     {
         MainWindow g_objMainWindow;
         /// <summary>
-        /// "NSF Name" (full path), "User Folder Name", and a third column that JobStatus.mainMethod
+        /// "NSF Name" (full path), "User Folder Name", and a third column that JobStatus.uploadNsfFiles
         /// overwrites with the run's temp folder.
         /// </summary>
         DataTable nsfFiles;

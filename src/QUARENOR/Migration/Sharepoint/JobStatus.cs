@@ -142,7 +142,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         private delegate void UpdateGridView(string filePath, string destination, string Status);
         private delegate void UpdateLabels(Label lbl, string val);
-        private delegate void EnableScreenContols(bool val);
+        private delegate void EnableScreenControls(bool val);
         private delegate void CleanGridView();
         private delegate void UpdateProgressbar(int percent);
         private delegate void EnableErrLogLabel(bool val);
@@ -150,7 +150,7 @@ namespace QUARENOR.Migration.Sharepoint
         private string errLogFile = "";
 
         /// <summary>
-        /// Leaves g_objMainWindow null and skips IntializeScreen and the help panel.
+        /// Leaves g_objMainWindow null and skips InitializeScreen and the help panel.
         /// </summary>
         public JobStatus()
         {
@@ -159,20 +159,20 @@ namespace QUARENOR.Migration.Sharepoint
         }
 
         /// <summary>
-        /// IntializeScreen writes into controls, so it must run after InitializeComponent.
+        /// InitializeScreen writes into controls, so it must run after InitializeComponent.
         /// </summary>
         public JobStatus(MainWindow m_objMainWindow)
         {
             g_objMainWindow = m_objMainWindow;
             InitializeComponent();
-            IntializeScreen();
+            InitializeScreen();
             ExceptionLogger.ConfigureLogFile();
             string helpPath = Application.StartupPath + "\\XML\\JobStatus.xml";
-            ((MainWindow)g_objMainWindow).helpSheet.UpdateHelpPanel(helpPath);
+            g_objMainWindow.helpSheet.UpdateHelpPanel(helpPath);
 
         }
 
-        private void IntializeScreen()
+        private void InitializeScreen()
         {
             try
             {
@@ -207,11 +207,11 @@ namespace QUARENOR.Migration.Sharepoint
                 enableErrLogLabel(false);
                 // False means running: menus, toolbar and Finish are disabled and Cancel is
                 // enabled.
-                enableScreenContols(false);
+                enableScreenControls(false);
             }
             catch (Exception ex)
             {
-                ExceptionLogger.LogError("JobStatus", "IntializeScreen()", ex);
+                ExceptionLogger.LogError("JobStatus", "InitializeScreen()", ex);
             }
         }
 
@@ -265,11 +265,11 @@ namespace QUARENOR.Migration.Sharepoint
 
         private void UpdateListView()
         {
-            bool sheptrVersionStatus;
+            bool isListUpdated;
             // Sends obj_ListColumnMetaData to the target list before any file is uploaded. A
             // failure is only logged, and the upload still goes ahead.
-            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.UpdateListView(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, ObjectHolder.obj_strTargetLocation, ObjectHolder.obj_ListColumnMetaData, out sheptrVersionStatus);
-            if (!sheptrVersionStatus)
+            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.UpdateListView(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, ObjectHolder.obj_strTargetLocation, ObjectHolder.obj_ListColumnMetaData, out isListUpdated);
+            if (!isListUpdated)
             {
                 ExceptionLogger.LogError("JobStatus", "UpdateListView()", err.InnerException);
             }
@@ -304,8 +304,8 @@ namespace QUARENOR.Migration.Sharepoint
                         gridview_Pending.Rows.Add(Path.GetFileName(sourcePath), Path.GetDirectoryName(sourcePath), destinationPath, Image.FromFile(Application.StartupPath + "/Images/pending.gif"), Image.FromFile(Application.StartupPath + "/Images/pending.gif"));
                     }
                     ExceptionLogger.LogDebug("Uploading Started!!!");
-                    // mainMethod handles NSF conversion; uploadFiles handles plain files.
-                    mainThread = new Thread(mainMethod);
+                    // uploadNsfFiles handles NSF conversion; uploadFiles handles plain files.
+                    mainThread = new Thread(uploadNsfFiles);
                     mainThread.Start();
                 }
                 else
@@ -339,7 +339,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         private void uploadFiles()
         {
-            #region MyRegion
+            #region Upload all rows
             DataTable dt = ObjectHolder.obj_SelectedFilesWithMetaData;
             System.Diagnostics.Stopwatch timer = new System.Diagnostics.Stopwatch();
             timer.Start();
@@ -384,8 +384,7 @@ namespace QUARENOR.Migration.Sharepoint
                         // finishes meanwhile cannot lose it.
                         Interlocked.Increment(ref m_ThreadCount);
 
-                        System.Threading.WaitCallback W_Call = new System.Threading.WaitCallback(startUploadThread);
-                        System.Threading.ThreadPool.QueueUserWorkItem(W_Call, m_objThreadData);
+                        System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(startUploadThread), m_objThreadData);
                     }
 
                 }
@@ -490,7 +489,7 @@ namespace QUARENOR.Migration.Sharepoint
 
             // Runs even after an exception above. It enables menus and Finish, disables Cancel and
             // selects tab index 2.
-            this.Invoke(new EnableScreenContols(enableScreenContols), new object[] { true }); // rollback to default settings
+            this.Invoke(new EnableScreenControls(enableScreenControls), new object[] { true }); // rollback to default settings
             #endregion
         }
 
@@ -501,7 +500,7 @@ namespace QUARENOR.Migration.Sharepoint
         private void startUploadThread(Object m_objThreadData)
         {
 
-            #region MyRegion
+            #region Upload one row
 
             Dictionary<string, object> columnNameValuePair = null;
             DataTable metaFiles = ObjectHolder.obj_SelectedFilesWithMetaData;
@@ -686,9 +685,9 @@ namespace QUARENOR.Migration.Sharepoint
                         {
                             if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                             {
-                                bool sheptrVersionStatus;
-                                SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out sheptrVersionStatus);
-                                if (!sheptrVersionStatus)
+                                bool isFolderCreated;
+                                SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out isFolderCreated);
+                                if (!isFolderCreated)
                                 {
                                     if (err != null)
                                     {
@@ -732,9 +731,9 @@ namespace QUARENOR.Migration.Sharepoint
                                     {
                                         if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                                         {
-                                            bool sheptrVersionStatus;
-                                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out sheptrVersionStatus);
-                                            if (!sheptrVersionStatus)
+                                            bool isFolderCreated;
+                                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out isFolderCreated);
+                                            if (!isFolderCreated)
                                             {
                                                 ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
                                                 try
@@ -896,7 +895,7 @@ namespace QUARENOR.Migration.Sharepoint
                     ManualResetEventInstance.Set();
                 }
             }
-            #endregion MyRegion
+            #endregion Upload one row
         }
 
         /// <summary>
@@ -999,7 +998,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// True means idle: Finish is enabled, Cancel disabled, tab index 2 selected. False means
         /// running: Cancel enabled, tab index 1 selected.
         /// </summary>
-        private void enableScreenContols(Boolean val)
+        private void enableScreenControls(Boolean val)
         {
             g_objMainWindow.menuStrip_File.Enabled = val;
             g_objMainWindow.toolStrip_Main.Enabled = val;
@@ -1207,7 +1206,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// Runs on mainThread for NSF jobs. All rows share one temp folder named "Temp" plus the
         /// start time, with hyphens in place of separators.
         /// </summary>
-        private void mainMethod()
+        private void uploadNsfFiles()
         {
             try
             {
@@ -1234,8 +1233,7 @@ namespace QUARENOR.Migration.Sharepoint
                             m_objThreadData.dataRow[2] = tempFolderPath;
                             Interlocked.Increment(ref m_ThreadCount);
 
-                            System.Threading.WaitCallback W_Call = new System.Threading.WaitCallback(StartConversionThread);
-                            System.Threading.ThreadPool.QueueUserWorkItem(W_Call, m_objThreadData);
+                            System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(StartConversionThread), m_objThreadData);
                         }
                     }
                     // As in uploadFiles: waits until no queued item is outstanding, and not at all
@@ -1285,7 +1283,7 @@ namespace QUARENOR.Migration.Sharepoint
                     ExceptionLogger.LogError("JobStatus", "uploadFiles->Jobcreation", ex);
                 }
 
-                this.Invoke(new EnableScreenContols(enableScreenContols), new object[] { true }); // rollback to default settings
+                this.Invoke(new EnableScreenControls(enableScreenControls), new object[] { true }); // rollback to default settings
             }
             catch (Exception)
             {
@@ -1436,7 +1434,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// For each mail found convert eml to msg
         /// </summary>
         /// <param name="EML_Path"></param>
-        private void objNSFReader_MailEMLCreated(string EML_Path, string OrignalDestFolderPath)
+        private void objNSFReader_MailEMLCreated(string EML_Path, string OriginalDestFolderPath)
         {
             string strMSG_Path = null;
             string strFileFolder = null;
@@ -1451,7 +1449,7 @@ namespace QUARENOR.Migration.Sharepoint
 
             strFileFolder = Path.GetDirectoryName(strMSG_Path);
             // The equality check ignores case, but the Contains check below is case-sensitive.
-            if (strFileFolder.ToLower() == OrignalDestFolderPath.ToLower())
+            if (strFileFolder.ToLower() == OriginalDestFolderPath.ToLower())
             {
                 typeName = "File";
             }
@@ -1459,15 +1457,15 @@ namespace QUARENOR.Migration.Sharepoint
             {
                 typeName = "Folder";
             }
-            if (strFileFolder.Contains(OrignalDestFolderPath))
+            if (strFileFolder.Contains(OriginalDestFolderPath))
             {
                 // Mail is uploaded with no metadata map.
-                startUploadThread(typeName, strMSG_Path, OrignalDestFolderPath, null);
+                startUploadThread(typeName, strMSG_Path, OriginalDestFolderPath, null);
             }
         }
 
         /// <summary>
-        /// cal MailBee.OurlookMsg.dll to convert EML to MSG
+        /// Calls MailBee.OutlookMsg.dll to convert EML to MSG
         /// </summary>
         /// <param name="p_strEMLFilePath"></param>
         /// <returns>false when the conversion failed and no MSG was written</returns>
@@ -1503,7 +1501,7 @@ namespace QUARENOR.Migration.Sharepoint
         private void startUploadThread(string pathType, string filePath, string rootPath, Dictionary<string, object> columnNameValuePair)
         {
 
-            #region MyRegion
+            #region Upload one mail
 
             // A local list, so every mail starts with an empty cache and calls CreateFolder for
             // the root and each subfolder again.
@@ -1627,9 +1625,9 @@ namespace QUARENOR.Migration.Sharepoint
                     {
                         if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                         {
-                            bool sheptrVersionStatus;
-                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out sheptrVersionStatus);
-                            if (!sheptrVersionStatus)
+                            bool isFolderCreated;
+                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out isFolderCreated);
+                            if (!isFolderCreated)
                             {
                                 if (err != null)
                                 {
@@ -1666,9 +1664,9 @@ namespace QUARENOR.Migration.Sharepoint
                                 {
                                     if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                                     {
-                                        bool sheptrVersionStatus;
-                                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out sheptrVersionStatus);
-                                        if (!sheptrVersionStatus)
+                                        bool isFolderCreated;
+                                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out isFolderCreated);
+                                        if (!isFolderCreated)
                                         {
                                             ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
                                             try
@@ -1788,7 +1786,7 @@ namespace QUARENOR.Migration.Sharepoint
             {
                 ExceptionLogger.LogError("JobStatus", "startUploadThread", exp);
             }
-            #endregion MyRegion
+            #endregion Upload one mail
         }
         #endregion
     }
