@@ -203,7 +203,7 @@ namespace QUARENOR.Migration.Sharepoint
             this.checkBox_createdBetween.TabIndex = 0;
             this.checkBox_createdBetween.Text = "Created between";
             this.checkBox_createdBetween.UseVisualStyleBackColor = true;
-            this.checkBox_createdBetween.CheckedChanged += new System.EventHandler(this.checkBox_createdBetwwen_CheckedChanged);
+            this.checkBox_createdBetween.CheckedChanged += new System.EventHandler(this.checkBox_createdBetween_CheckedChanged);
             // 
             // date_createdFrom
             // 

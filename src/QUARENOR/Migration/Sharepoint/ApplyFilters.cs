@@ -207,7 +207,7 @@ namespace QUARENOR.Migration.Sharepoint
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void checkBox_createdBetwwen_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_createdBetween_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBox_createdBetween.Checked)
             {
@@ -217,7 +217,7 @@ namespace QUARENOR.Migration.Sharepoint
             else
             {
                 date_createdFrom.Enabled = false;
-                date_createdTo.Enabled = false; ;
+                date_createdTo.Enabled = false;
             }
         }
     
@@ -232,7 +232,7 @@ namespace QUARENOR.Migration.Sharepoint
             else
             {
                 date_modifiedFrom.Enabled = false;
-                date_modifiedTo.Enabled = false; ;
+                date_modifiedTo.Enabled = false;
             }
         }
 
@@ -353,10 +353,10 @@ namespace QUARENOR.Migration.Sharepoint
             }
             else
             {
-                SelectSharePointUrl WSURL = new SelectSharePointUrl(g_objMainWindow);
-                WSURL.Dock = DockStyle.Fill;
+                SelectSharePointUrl objSharePointUrl = new SelectSharePointUrl(g_objMainWindow);
+                objSharePointUrl.Dock = DockStyle.Fill;
                 g_objMainWindow.mainPanel.Controls.Clear();
-                g_objMainWindow.mainPanel.Controls.Add(WSURL);
+                g_objMainWindow.mainPanel.Controls.Add(objSharePointUrl);
             }
         }
 

@@ -140,10 +140,10 @@ namespace QUARENOR.Migration.Sharepoint
             }
             else
             {
-                SelectSharePointUrl WSURL = new SelectSharePointUrl(g_objMainWindow);
-                WSURL.Dock = DockStyle.Fill;
+                SelectSharePointUrl objSharePointUrl = new SelectSharePointUrl(g_objMainWindow);
+                objSharePointUrl.Dock = DockStyle.Fill;
                 g_objMainWindow.mainPanel.Controls.Clear();
-                g_objMainWindow.mainPanel.Controls.Add(WSURL);
+                g_objMainWindow.mainPanel.Controls.Add(objSharePointUrl);
             }
         }
 
