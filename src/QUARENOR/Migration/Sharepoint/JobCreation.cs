@@ -79,8 +79,8 @@ namespace QUARENOR.Migration.Sharepoint
             // An exception is logged and rethrown, as in connectToDatabase, so the caller learns
             // that no row was inserted.
             try {
-                string[] NewJon = BuildJobString();
-                bool Creationflag = obj_DataAccessLayer.CreateRecord("JobDetails", ColumnList, NewJon);
+                string[] NewJob = BuildJobString();
+                bool Creationflag = obj_DataAccessLayer.CreateRecord("JobDetails", ColumnList, NewJob);
                 if (Creationflag == false)
                 {
                     ExceptionLogger.LogDebug("JobCreation->CreateNewJob()->Cannot create a Job!");
