@@ -154,7 +154,7 @@ namespace QUARENOR.Migration.Sharepoint
                 ExceptionLogger.LogError(this.GetType().Name, MethodBase.GetCurrentMethod().Name, e);
             }
         }
-        private void catchedValidServerNames(string serverName)
+        private void cacheValidServerName(string serverName)
         {
             try
             {
@@ -230,16 +230,16 @@ namespace QUARENOR.Migration.Sharepoint
                 dgv_folderContents.Columns[0].FillWeight = 20;
                 dgv_folderContents.Columns[1].FillWeight = 20;
 
-                DataGridViewCellStyle dgvNew = new DataGridViewCellStyle();
-                dgvNew.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                dgvNew.BackColor = System.Drawing.SystemColors.Window;
-                dgvNew.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                dgvNew.ForeColor = System.Drawing.SystemColors.ControlText;
-                dgvNew.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-                dgvNew.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-                dgvNew.WrapMode = DataGridViewTriState.False;
-                dgv_folderContents.Columns[0].DefaultCellStyle = dgvNew;
-                dgv_folderContents.Columns[1].DefaultCellStyle = dgvNew;
+                DataGridViewCellStyle dgvCellStyle = new DataGridViewCellStyle();
+                dgvCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                dgvCellStyle.BackColor = System.Drawing.SystemColors.Window;
+                dgvCellStyle.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                dgvCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
+                dgvCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+                dgvCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+                dgvCellStyle.WrapMode = DataGridViewTriState.False;
+                dgv_folderContents.Columns[0].DefaultCellStyle = dgvCellStyle;
+                dgv_folderContents.Columns[1].DefaultCellStyle = dgvCellStyle;
                 // EntryID and FolderPath are hidden but still read by index 2 and 3 in
                 // CellContentClick. The column order set here must stay in step with the Rows.Add
                 // call in getFolderItems.
@@ -287,7 +287,7 @@ namespace QUARENOR.Migration.Sharepoint
                     if (!(serverNamesCollection.Contains(txt_serverName.Text)))
                     {
                         serverNamesCollection.Add(txt_serverName.Text);
-                        catchedValidServerNames(txt_serverName.Text);
+                        cacheValidServerName(txt_serverName.Text);
                     }
                     this.txt_serverName.AutoCompleteMode = AutoCompleteMode.Suggest;
                     this.txt_serverName.AutoCompleteSource = AutoCompleteSource.CustomSource;
@@ -313,11 +313,11 @@ namespace QUARENOR.Migration.Sharepoint
             }
             else
             {
-                OptionControl oc = new OptionControl(g_objMainWindow);
-                oc.Dock = DockStyle.Fill;
+                OptionControl objOptionControl = new OptionControl(g_objMainWindow);
+                objOptionControl.Dock = DockStyle.Fill;
 
                 g_objMainWindow.mainPanel.Controls.Clear();
-                g_objMainWindow.mainPanel.Controls.Add(oc);
+                g_objMainWindow.mainPanel.Controls.Add(objOptionControl);
             }
             
         }
@@ -409,11 +409,11 @@ namespace QUARENOR.Migration.Sharepoint
             }
             else
             {
-                ApplyFilters af = new ApplyFilters(g_objMainWindow);
-                af.Dock = DockStyle.Fill;
+                ApplyFilters objApplyFilters = new ApplyFilters(g_objMainWindow);
+                objApplyFilters.Dock = DockStyle.Fill;
 
                 g_objMainWindow.mainPanel.Controls.Clear();
-                g_objMainWindow.mainPanel.Controls.Add(af);
+                g_objMainWindow.mainPanel.Controls.Add(objApplyFilters);
             }
 
         }
@@ -517,7 +517,6 @@ namespace QUARENOR.Migration.Sharepoint
                             continue;
                         }
                         folderName = objRDOFolder2.Name;
-                        // soltion 3
                         TreeNode ndBlankFolder = new TreeNode(folderName);
 
                         objNodeData = new NodeData();
@@ -527,7 +526,6 @@ namespace QUARENOR.Migration.Sharepoint
                         ndBlankFolder.Checked = isCheckedParent;
                         ndMainFolder.Nodes.Add(ndBlankFolder);
                         ndMainFolder.ExpandAll();
-                        //solution 3
                     }
                 }
             }
@@ -560,18 +558,16 @@ namespace QUARENOR.Migration.Sharepoint
                 bool boolStatus = ndMainFolder.Checked;
                 for (int i = 1; i <= objRDOFolder.Items.Count; i++)
                 {
-                    Redemption.RDOMail mItems = objRDOFolder.Items.get__Item(i);
-                    string entryID = mItems.EntryID;
-                    string fileName = mItems.ConversationTopic;
-                    string mailFrom = mItems.SenderName;
-                    string dateTime = mItems.ReceivedTime.ToString();
-                    int mailSize = mItems.Size;
+                    Redemption.RDOMail mItem = objRDOFolder.Items.get__Item(i);
+                    string entryID = mItem.EntryID;
+                    string fileName = mItem.ConversationTopic;
+                    string mailFrom = mItem.SenderName;
+                    string dateTime = mItem.ReceivedTime.ToString();
+                    int mailSize = mItem.Size;
                     string mailSizeInUnit = getSizeInUnit(mailSize);
                     int fileIndex = getImageIndex(fileName);
 
-                    //Solution 3
                     g_AllFolderContents.Rows.Add(boolStatus, imageListFileTypes.Images[fileIndex], entryID, folderPath, mailFrom, fileName, dateTime, mailSizeInUnit);                    
-                    //Solution 3
 
                 }
             }
@@ -751,7 +747,7 @@ namespace QUARENOR.Migration.Sharepoint
                 if (e.RowIndex > -1 && e.ColumnIndex > -1)
                 {
                     //Regular checkboxes
-                    DataGridViewCell cell = dgv_folderContents.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCell;
+                    DataGridViewCell cell = dgv_folderContents.Rows[e.RowIndex].Cells[e.ColumnIndex];
                     if (cell.ColumnIndex == 0)
                     {
                         DataGridViewRow dr = dgv_folderContents.Rows[e.RowIndex];
@@ -910,11 +906,11 @@ namespace QUARENOR.Migration.Sharepoint
         #region copy entire folder
         private void copySelected()
         {
-            #region Solution 3
+            #region Temporary export folder
             string destination = Application.StartupPath + "\\Temp_publicFolder";
             ObjectHolder.obj_strPublicSourcePath = destination;
             #endregion
-            #region Solution - 3 Clear Existing Temperory Files
+            #region Clear existing temporary files
 
             try
             {
@@ -963,15 +959,15 @@ namespace QUARENOR.Migration.Sharepoint
                 {
 
                     string entryID = kvp.Key;
-                    string folderpath = kvp.Value;
+                    string itemPath = kvp.Value;
 
                     objFolder = null;
-                    folderpath = folderpath.Trim();
+                    itemPath = itemPath.Trim();
                     // The folder is the stored path up to the '\' put before the subject. Path is
                     // not used: it takes a '/' in the folder name or subject for a separator too.
-                    string path = folderpath.Substring(0, folderpath.LastIndexOf('\\'));
+                    string folderPath = itemPath.Substring(0, itemPath.LastIndexOf('\\'));
 
-                    objFolder = m_session.GetFolderFromPath(path);
+                    objFolder = m_session.GetFolderFromPath(folderPath);
                     if (objFolder.Items.Count != 0)
                     {
                         // The item is looked up by EntryID within the folder recovered from the
@@ -1025,7 +1021,7 @@ namespace QUARENOR.Migration.Sharepoint
                         }
                         else
                         {
-                            rm.SaveAs(filePath, 3);
+                            rm.SaveAs(filePath, (int)PrinoVex.FileTextReader.EmailFormat.MSG);
                             // The file's creation time is set to the message's received time so
                             // the export carries the message date.
                             File.SetCreationTime(filePath, rm.ReceivedTime);
@@ -1042,16 +1038,16 @@ namespace QUARENOR.Migration.Sharepoint
         }
         private string traverseFolder(string destination, string selectedPath)
         {
-            FileInfo selecetdFile = null;
+            FileInfo selectedFile = null;
             Redemption.RDOFolder objFolder = null;
             try
             {
                 Application.DoEvents();
-                selecetdFile = new FileInfo(selectedPath);
+                selectedFile = new FileInfo(selectedPath);
                 // FileInfo.Name takes the last path segment, so "\Public Folders\Sales" exports
                 // into Temp_publicFolder\Sales, and a child "Archive" goes into
                 // Temp_publicFolder\Sales\Archive.
-                destination = destination + "\\" + selecetdFile.Name;
+                destination = destination + "\\" + selectedFile.Name;
                 if (Directory.Exists(destination))
                 {
                     // On a name clash the folder gets "-Copy". The counter is then appended to the
@@ -1079,7 +1075,6 @@ namespace QUARENOR.Migration.Sharepoint
                     {
                         try
                         {
-                            //Solution 3
                             Redemption.RDOMail rm = objFolder.Items.get__Item(i);
                             string fileName = rm.ConversationTopic;
                             string entryID = rm.EntryID;
@@ -1095,7 +1090,6 @@ namespace QUARENOR.Migration.Sharepoint
                                     isSelected = (bool)drow[0].ItemArray[0];
                                 }
                             }
-                            //Solution 3
                             if (isSelected)
                             {
                                 if (fileName == null)
@@ -1137,10 +1131,10 @@ namespace QUARENOR.Migration.Sharepoint
                                 }
                                 else
                                 {
-                                    rm.SaveAs(filePath, 3);
+                                    rm.SaveAs(filePath, (int)PrinoVex.FileTextReader.EmailFormat.MSG);
                                     File.SetCreationTime(filePath, rm.ReceivedTime);
                                 }
-                            }//solution 3
+                            }
                         }
                         catch (Exception ex)
                         {
