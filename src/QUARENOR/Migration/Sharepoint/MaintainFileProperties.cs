@@ -30,9 +30,9 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         private const int firstMetaDataColumn = 5;
 
-        public MaintainFileProperties(MainWindow m_objForm1)
+        public MaintainFileProperties(MainWindow m_objMainWindow)
         {
-            g_objMainWindow = m_objForm1;
+            g_objMainWindow = m_objMainWindow;
 
             InitializeComponent();
 

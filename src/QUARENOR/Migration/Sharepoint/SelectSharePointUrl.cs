@@ -52,9 +52,9 @@ namespace QUARENOR.Migration.Sharepoint
         /// hands the main panel to another step, and this instance is parked in ObjectHolder so its
         /// tree and selection survive.
         /// </summary>
-        public SelectSharePointUrl(MainWindow m_objForm1)
+        public SelectSharePointUrl(MainWindow m_objMainWindow)
         {
-            g_objMainWindow = m_objForm1;
+            g_objMainWindow = m_objMainWindow;
 
             InitializeComponent();
 
@@ -101,7 +101,7 @@ namespace QUARENOR.Migration.Sharepoint
         }
 
 
-        // Function To Get Urls From CashedURLs File
+        // Function To Get Urls From CachedURLs File
         private void getCachedUrl(AutoCompleteStringCollection namesCollection)
         {
             // Reads the cache file, one URL per line. Duplicate lines are skipped, and a missing
@@ -135,8 +135,8 @@ namespace QUARENOR.Migration.Sharepoint
             }
         }
 
-        // Function To Write Valid Urls Into CashedUrlsFile
-        private void catchedValidUrl(string url)
+        // Function To Write Valid Urls Into CachedURLs File
+        private void cacheValidUrl(string url)
         {
             // Appends one line per call, so the file only grows. Callers keep it duplicate-free by
             // checking namesCollection first. If the DB_File folder is absent the write throws and
@@ -218,12 +218,12 @@ namespace QUARENOR.Migration.Sharepoint
                 return;
             }
 
-            bool isSharePointUrl;
+            bool isSiteUrl;
             // The returned Error is not consulted. Only the out flag decides whether the picked
             // path is a site, which is refused because the target must be a library or folder.
-            var result = SharepointLibrary.SharepointConnector.IsSiteUrl(SharepointLibrary.SharepointConnector.UserName,
-                                                     SharepointLibrary.SharepointConnector.Password, lbl_selectedPath.Text, out isSharePointUrl);
-            if (isSharePointUrl)
+            SharepointLibrary.SharepointConnector.IsSiteUrl(SharepointLibrary.SharepointConnector.UserName,
+                                                     SharepointLibrary.SharepointConnector.Password, lbl_selectedPath.Text, out isSiteUrl);
+            if (isSiteUrl)
             {
                 PrinoVex.Gadgets.Util.ShowAlert("QUARENOR", "Express Migrator for Sharepoint", "Select document library or folder url to continue.",
                                                                                  PrinoVex.Gadgets.Choice.OK, PrinoVex.Gadgets.IconType.ERROR);
@@ -244,7 +244,7 @@ namespace QUARENOR.Migration.Sharepoint
                 g_objMainWindow.mainPanel.Controls.Add(objSummary);
 
                 //added to check path changes
-                lblPathChanged = false;
+                selectedPathChanged = false;
             }
             else
             {
@@ -260,7 +260,7 @@ namespace QUARENOR.Migration.Sharepoint
                     // Default columns are rebuilt only when the picked path changed, so an
                     // unchanged target keeps earlier column edits. The flag is not cleared on this
                     // path.
-                    if (lblPathChanged == true)
+                    if (selectedPathChanged == true)
                         ObjectHolder.obj_MaintainFileProperties.BuildDefaultColumn();
                     if (ObjectHolder.obj_boolMaintainDates == true)
                         ObjectHolder.obj_MaintainFileProperties.PopulateGridView(true);
@@ -277,7 +277,7 @@ namespace QUARENOR.Migration.Sharepoint
 
                     objMaintainFiles.Dock = DockStyle.Fill;
 
-                    if (lblPathChanged == true)
+                    if (selectedPathChanged == true)
                         objMaintainFiles.BuildDefaultColumn();
 
                     if (ObjectHolder.obj_boolMaintainDates == true)
@@ -336,7 +336,7 @@ namespace QUARENOR.Migration.Sharepoint
                 if (!(namesCollection.Contains(txt_SharepointUrl.Text)))
                 {
                     namesCollection.Add(txt_SharepointUrl.Text);
-                    catchedValidUrl(txt_SharepointUrl.Text);
+                    cacheValidUrl(txt_SharepointUrl.Text);
                 }
                 txt_SharepointUrl.AutoCompleteMode = AutoCompleteMode.Suggest;
                 txt_SharepointUrl.AutoCompleteSource = AutoCompleteSource.CustomSource;
@@ -399,7 +399,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// libraries, then list rows. A reader hands over to the next by throwing, usually when an
         /// expected attribute is missing. Nodes added before a reader threw stay in the tree.
         /// </summary>
-        private void UpdateTreeAndGridView(TreeNode parentNode, XmlNode siteCollectionNode, string TagValue)
+        private void UpdateTreeAndGridView(TreeNode parentNode, XmlNode siteCollectionNode, string parentUrl)
         {
             try
             {
@@ -424,7 +424,7 @@ namespace QUARENOR.Migration.Sharepoint
                         int forceFallback = 5 / zero;
                     }
 
-                    ExceptionLogger.LogDebug("try block fetching folder contents URL:" + TagValue);
+                    ExceptionLogger.LogDebug("try block fetching folder contents URL:" + parentUrl);
 
                     //This block for library content exploring
                     foreach (XmlNode items in siteCollectionNode.ChildNodes)
@@ -443,14 +443,14 @@ namespace QUARENOR.Migration.Sharepoint
                             if (items.Attributes["ows_FSObjType"].Value.EndsWith("#1"))
                             {
                                 string folderName = items.Attributes["ows_LinkFilename"].Value.ToString();
-                                bool isNodeSelected = false;
+                                bool isNewlyCreated = false;
                                 TreeNode currentNode = new TreeNode(folderName);
                                 objNodeData = new ObjectHolder.NodeData();
                                 // Child URLs are built from the parent's URL plus the name and a
                                 // slash, for example ".../Docs/" + "Reports" gives
                                 // ".../Docs/Reports/". Lookups in newFoldersUrlList depend on this
                                 // exact form.
-                                objNodeData.URL = TagValue + folderName + "/";
+                                objNodeData.URL = parentUrl + folderName + "/";
                                 objNodeData.NodeType = ObjectHolder.NodeType.Folder;
                                 objNodeData.newlyCreated = false;
                                 currentNode.Tag = objNodeData;
@@ -462,13 +462,13 @@ namespace QUARENOR.Migration.Sharepoint
                                         {
                                             currentNode.ImageIndex = 17;
                                             currentNode.SelectedImageIndex = 17;
-                                            isNodeSelected = true;
+                                            isNewlyCreated = true;
                                             objNodeData.newlyCreated = true;
                                             break;
                                         }
                                     }
                                 }
-                                if (!isNodeSelected)
+                                if (!isNewlyCreated)
                                 {
                                     currentNode.ImageIndex = 15;
                                     currentNode.SelectedImageIndex = 15;
@@ -505,7 +505,7 @@ namespace QUARENOR.Migration.Sharepoint
                 {
                     try
                     {
-                        ExceptionLogger.LogDebug("try block fetching all site URL:" + TagValue);
+                        ExceptionLogger.LogDebug("try block fetching all site URL:" + parentUrl);
 
                         //This block for all site content exploring
                         foreach (XmlNode siteNode in siteCollectionNode.ChildNodes)
@@ -515,7 +515,7 @@ namespace QUARENOR.Migration.Sharepoint
                            // segment of the Url attribute, not from the title, which may differ.
                            string treeNodeText = siteNode.Attributes["Title"].Value.ToString();
                            string siteUrl = siteNode.Attributes["Url"].Value.ToString();
-                           string TreeNodeTag = TagValue;
+                           string TreeNodeTag = parentUrl;
                            TreeNodeTag = TreeNodeTag + siteUrl.Substring(siteUrl.LastIndexOf("/") + 1) + "/";
                            TreeNode currentNode = new TreeNode(treeNodeText);
                            objNodeData = new ObjectHolder.NodeData();
@@ -532,21 +532,21 @@ namespace QUARENOR.Migration.Sharepoint
                     {
                         try
                         {
-                            ExceptionLogger.LogDebug("try block fetching site contents URL:" + TagValue);
+                            ExceptionLogger.LogDebug("try block fetching site contents URL:" + parentUrl);
 
                             //This block for Site contents
-                            foreach (XmlNode siteCollectionNode1 in siteCollectionNode.ChildNodes)
+                            foreach (XmlNode libraryNode in siteCollectionNode.ChildNodes)
                             {
                                 // Library reader. It needs Title and DefaultViewUrl on every
                                 // child. The child URL is built from the library's folder in
                                 // DefaultViewUrl, not from the title, which may differ.
-                                string siteTitle = siteCollectionNode1.Attributes["Title"].Value;
+                                string siteTitle = libraryNode.Attributes["Title"].Value;
 
                                 //get the name of the library with path
-                                string libConvertedDefaultViewUrl = siteCollectionNode1.Attributes["DefaultViewUrl"].Value.Replace(@"/Forms/AllItems.aspx", string.Empty);
+                                string libConvertedDefaultViewUrl = libraryNode.Attributes["DefaultViewUrl"].Value.Replace(@"/Forms/AllItems.aspx", string.Empty);
 
                                 //add name of the library with its path to tag
-                                string currentTag = TagValue;
+                                string currentTag = parentUrl;
                                 currentTag = currentTag + libConvertedDefaultViewUrl.Substring(libConvertedDefaultViewUrl.LastIndexOf("/") + 1) + "/";
                                 objNodeData = new ObjectHolder.NodeData();
                                 objNodeData.URL = currentTag;
@@ -555,7 +555,7 @@ namespace QUARENOR.Migration.Sharepoint
 
                                 TreeNode currentNode = new TreeNode(siteTitle);
                                 currentNode.Tag = objNodeData;
-                                bool isNodeSelected = false;
+                                bool isNewlyCreated = false;
                                 if (newDocList.Count != 0)
                                 {
                                     for (int i = 0; i < newDocList.Count; i++)
@@ -564,13 +564,13 @@ namespace QUARENOR.Migration.Sharepoint
                                         {
                                             currentNode.ImageIndex = 21;
                                             currentNode.SelectedImageIndex = 21;
-                                            isNodeSelected = true;
+                                            isNewlyCreated = true;
                                             objNodeData.newlyCreated = true;
                                             break;
                                         }
                                     }
                                 }
-                                if (!isNodeSelected)
+                                if (!isNewlyCreated)
                                 {
                                     currentNode.ImageIndex = 11;
                                     currentNode.SelectedImageIndex = 11;
@@ -586,7 +586,7 @@ namespace QUARENOR.Migration.Sharepoint
                             // skipped.
                             try
                             {
-                                ExceptionLogger.LogDebug("try block fetching list contents URL:" + TagValue);
+                                ExceptionLogger.LogDebug("try block fetching list contents URL:" + parentUrl);
 
                                 //This block for lists contents
                                 foreach (XmlNode rootNode in siteCollectionNode.ChildNodes)
@@ -612,11 +612,11 @@ namespace QUARENOR.Migration.Sharepoint
                                            TreeNode currentNode = new TreeNode(lstFileName);
                                            objNodeData = new ObjectHolder.NodeData();
                                            objNodeData.NodeType = ObjectHolder.NodeType.Folder;
-                                           objNodeData.URL = TagValue + lstFileName + "/";
+                                           objNodeData.URL = parentUrl + lstFileName + "/";
                                            objNodeData.newlyCreated = false;
                                            currentNode.Tag = objNodeData;
 
-                                          bool isNodeSelected = false;
+                                          bool isNewlyCreated = false;
                                           if (newFoldersUrlList.Count != 0)
                                           {
                                              for (int i = 0; i < newFoldersUrlList.Count; i++)
@@ -625,13 +625,13 @@ namespace QUARENOR.Migration.Sharepoint
                                                 {
                                                     currentNode.ImageIndex = 17;
                                                     currentNode.SelectedImageIndex = 17;
-                                                    isNodeSelected = true;
+                                                    isNewlyCreated = true;
                                                     objNodeData.newlyCreated = true;
                                                     break;
                                                 }
                                              }
                                           }
-                                          if (!isNodeSelected)
+                                          if (!isNewlyCreated)
                                           {
                                             currentNode.ImageIndex = 15;
                                             currentNode.SelectedImageIndex = 15;
@@ -737,10 +737,10 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         private void addPagingControlGrid()
         {
-            DataGridViewImageColumn _dataGridViewImageColumn = new DataGridViewImageColumn();
-            DataGridViewTextBoxColumn txtcol;
-            DataGridViewTextBoxColumn txtcol2;
-            DataGridViewTextBoxColumn txtcol3;
+            DataGridViewImageColumn imageColumn = new DataGridViewImageColumn();
+            DataGridViewTextBoxColumn titleColumn;
+            DataGridViewTextBoxColumn modifiedColumn;
+            DataGridViewTextBoxColumn createdByColumn;
 
             gridViewData.DataGrid.AllowUserToAddRows = false;
             gridViewData.DataGrid.AllowUserToDeleteRows = false;
@@ -786,30 +786,30 @@ namespace QUARENOR.Migration.Sharepoint
             gridViewData.DataGrid.Size = new System.Drawing.Size(644, 258);
             gridViewData.DataGrid.TabIndex = 61;
             gridViewData.DataGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
-            _dataGridViewImageColumn.FillWeight = 0.5f;
-            _dataGridViewImageColumn.HeaderText = " ";
-            _dataGridViewImageColumn.Name = "dataGridViewImageColumn";
-            _dataGridViewImageColumn.ReadOnly = true;
-            _dataGridViewImageColumn.Resizable = DataGridViewTriState.True;
-            _dataGridViewImageColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            imageColumn.FillWeight = 0.5f;
+            imageColumn.HeaderText = " ";
+            imageColumn.Name = "dataGridViewImageColumn";
+            imageColumn.ReadOnly = true;
+            imageColumn.Resizable = DataGridViewTriState.True;
+            imageColumn.SortMode = DataGridViewColumnSortMode.Automatic;
 
-            txtcol = new DataGridViewTextBoxColumn();
-            txtcol.FillWeight = 120.1513F;
-            txtcol.HeaderText = "Title";
-            txtcol.Name = "dataGridViewTextBoxColumn2";
-            txtcol.ReadOnly = true;
+            titleColumn = new DataGridViewTextBoxColumn();
+            titleColumn.FillWeight = 120.1513F;
+            titleColumn.HeaderText = "Title";
+            titleColumn.Name = "dataGridViewTextBoxColumn2";
+            titleColumn.ReadOnly = true;
 
-            txtcol2 = new DataGridViewTextBoxColumn();
-            txtcol2.FillWeight = 119.6198F;
-            txtcol2.HeaderText = "Modified";
-            txtcol2.Name = "dataGridViewTextBoxColumn3";
-            txtcol2.ReadOnly = true;
+            modifiedColumn = new DataGridViewTextBoxColumn();
+            modifiedColumn.FillWeight = 119.6198F;
+            modifiedColumn.HeaderText = "Modified";
+            modifiedColumn.Name = "dataGridViewTextBoxColumn3";
+            modifiedColumn.ReadOnly = true;
 
-            txtcol3 = new DataGridViewTextBoxColumn();
-            txtcol3.FillWeight = 119.6198F;
-            txtcol3.HeaderText = "Created by";
-            txtcol3.Name = "dataGridViewTextBoxColumn4";
-            txtcol3.ReadOnly = true;
+            createdByColumn = new DataGridViewTextBoxColumn();
+            createdByColumn.FillWeight = 119.6198F;
+            createdByColumn.HeaderText = "Created by";
+            createdByColumn.Name = "dataGridViewTextBoxColumn4";
+            createdByColumn.ReadOnly = true;
 
             gridViewData.DataGrid.Dock = DockStyle.Fill;
             gridViewData.Margin = new Padding(0);
@@ -1069,7 +1069,7 @@ namespace QUARENOR.Migration.Sharepoint
         }
 
         //ADDED TO CHECK PATH CHNAGES
-        internal bool lblPathChanged = false;
+        internal bool selectedPathChanged = false;
         /// <summary>
         /// Fill weight of the image column. The text columns weigh about 120, so this column gets
         /// roughly a seventh of their width.
@@ -1080,7 +1080,7 @@ namespace QUARENOR.Migration.Sharepoint
         /// </summary>
         private void lbl_selectedPath_TextChanged(object sender, EventArgs e)
         {
-            lblPathChanged = true;
+            selectedPathChanged = true;
         }
     }
 }
