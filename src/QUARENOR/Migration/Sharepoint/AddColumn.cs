@@ -36,13 +36,13 @@ namespace QUARENOR.Migration.Sharepoint
         /// Parameterized Constructor
         /// </summary>
         /// <param name="dataGridView">DataGridView Object</param>
-        public AddColumn(DataGridView dataGridView, ref ListDictionary g_colNameWithValue)
+        public AddColumn(DataGridView dataGridView, ref ListDictionary colNameWithValue)
         {
             required = "False";
             InitializeComponent();
             g_dataGridView = dataGridView;
             // ListDictionary is a reference type, so this field shares the caller's instance.
-            m_colNameWithValue = g_colNameWithValue;
+            m_colNameWithValue = colNameWithValue;
             // This fires comboBox_ColumnType_SelectedIndexChanged, which sets the controls up for
             // single line text.
             comboBox_ColumnType.SelectedIndex = 0;
@@ -219,25 +219,25 @@ namespace QUARENOR.Migration.Sharepoint
                         return;
                     }
                 }
-                var tmp = new ListColumnMetaData();
+                var metaData = new ListColumnMetaData();
 
                 if (colType == "Choice")
                 {
-                    tmp.objCombo = new ListColumnMetaData.ChoiceColumn();
-                    tmp.objCombo.Items = new ArrayList();
+                    metaData.objCombo = new ListColumnMetaData.ChoiceColumn();
+                    metaData.objCombo.Items = new ArrayList();
                     String displayFormat = null;
                     String fillInChoice = null;
                     // DisplayFormat and FillInChoice are always Dropdown and False here, whatever
                     // the radio buttons on the form show.
                     displayFormat = "Dropdown";
                     fillInChoice = "False";
-                    tmp.objCombo.DisplayFormat = displayFormat;
-                    tmp.objCombo.FillInChoice = fillInChoice;
+                    metaData.objCombo.DisplayFormat = displayFormat;
+                    metaData.objCombo.FillInChoice = fillInChoice;
                     if (comboBox_defaultChoice.Items.Count > 0)
                     {
                         for (int i = 0; i < comboBox_defaultChoice.Items.Count; i++)
                         {
-                            tmp.objCombo.Items.Add(comboBox_defaultChoice.Items[i].ToString());
+                            metaData.objCombo.Items.Add(comboBox_defaultChoice.Items[i].ToString());
                         }
                     }
                     // The default is taken from the choice combo itself, not from
@@ -247,8 +247,8 @@ namespace QUARENOR.Migration.Sharepoint
 
                 if (colType.ToUpper() == "URL")
                 {
-                    tmp.objLinkColumn = new ListColumnMetaData.HyperLinkColumn();
-                    tmp.objLinkColumn.UrlFormat = comboBox_hyperFormat.SelectedItem.ToString();
+                    metaData.objLinkColumn = new ListColumnMetaData.HyperLinkColumn();
+                    metaData.objLinkColumn.UrlFormat = comboBox_hyperFormat.SelectedItem.ToString();
                 }
 
                 if (colType.ToUpper() == "DATETIME")
@@ -284,11 +284,11 @@ namespace QUARENOR.Migration.Sharepoint
                     }
                 }
 
-                tmp.DefaultValue = default_val;
-                tmp.DataType = colType;
-                tmp.Description = description;
-                tmp.IsRequired = required;
-                tmp.CreateNew = true;
+                metaData.DefaultValue = default_val;
+                metaData.DataType = colType;
+                metaData.Description = description;
+                metaData.IsRequired = required;
+                metaData.CreateNew = true;
 
 
                 if (ObjectHolder.obj_ListColumnMetaData == null)
@@ -299,7 +299,7 @@ namespace QUARENOR.Migration.Sharepoint
                 // case sensitivity follows the dictionary's comparer. The metadata is recorded
                 // before the grid column, so a failure further down reaches the outer catch with
                 // this entry already stored.
-                ObjectHolder.obj_ListColumnMetaData.Add(colName, tmp);
+                ObjectHolder.obj_ListColumnMetaData.Add(colName, metaData);
 
                 if (!string.IsNullOrEmpty(default_val))
                 {
@@ -321,7 +321,7 @@ namespace QUARENOR.Migration.Sharepoint
                         ExceptionLogger.LogError("AddColumn", "btn_Add_Click->", ex);
                     }
                 }
-                string coltype = colType;
+                string valueTypeName = colType;
                 switch (colType)
                 {
                     case "Text":
@@ -338,21 +338,21 @@ namespace QUARENOR.Migration.Sharepoint
                         {
                             // Number and Currency share an Int32 grid column, in line with the int
                             // check on their default.
-                            coltype = "System.Int32";
+                            valueTypeName = "System.Int32";
                             DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn();
                             col.Name = colName;
                             col.HeaderText = colName;
-                            col.ValueType = System.Type.GetType(coltype);
+                            col.ValueType = System.Type.GetType(valueTypeName);
                             g_dataGridView.Columns.Add(col);
                         }
                         break;
                     case "DateTime":
                         {
-                            coltype = "System.DateTime";
+                            valueTypeName = "System.DateTime";
                             DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn();
                             col.Name = colName;
                             col.HeaderText = colName;
-                            col.ValueType = System.Type.GetType(coltype);
+                            col.ValueType = System.Type.GetType(valueTypeName);
                             col.ReadOnly = true;
                             g_dataGridView.Columns.Add(col);
                         }
