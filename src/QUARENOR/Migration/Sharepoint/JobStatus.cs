@@ -400,7 +400,7 @@ namespace QUARENOR.Migration.Sharepoint
                 timer.Stop();
                 ExceptionLogger.LogInformation("Uploading completed in " + timer.Elapsed.TotalSeconds);
 
-                #region "After finishing upload new behaviour"
+                #region "Make the date fields read-only again"
                 if (ObjectHolder.obj_boolMaintainDates == true)
                 {
                     ExceptionLogger.LogDebug("Setting Readonly to true");
@@ -413,7 +413,7 @@ namespace QUARENOR.Migration.Sharepoint
                     }
                 }
                 #endregion
-                #region Published Document Migration
+                #region Remove the public folder export
 
                 // After an Exchange public folder job, obj_strPublicSourcePath is deleted
                 // recursively. A failure is logged and does not change the reported status.

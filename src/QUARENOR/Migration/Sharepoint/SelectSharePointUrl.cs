@@ -243,7 +243,6 @@ namespace QUARENOR.Migration.Sharepoint
                 g_objMainWindow.mainPanel.Controls.Clear();
                 g_objMainWindow.mainPanel.Controls.Add(objSummary);
 
-                //added to check path changes
                 selectedPathChanged = false;
             }
             else
@@ -1068,7 +1067,7 @@ namespace QUARENOR.Migration.Sharepoint
             btn_DeleteDocLib_Click(sender, e);
         }
 
-        //ADDED TO CHECK PATH CHNAGES
+        // Set when lbl_selectedPath changes; Next rebuilds the default columns only then.
         internal bool selectedPathChanged = false;
         /// <summary>
         /// Fill weight of the image column. The text columns weigh about 120, so this column gets
