@@ -402,7 +402,7 @@ namespace SharepointLibrary
         public static Error UpdateCreatedModifiedDate(string userName, string password, string sourcePath, string destinationPath, DataTable dataTable_fileWithDate, out bool updateStatus)
         {
             Error errObject = null;
-            string siteName = null;
+            string listUrlName = null;
             string listID = null;
             string listVersion = null;
 
@@ -427,7 +427,7 @@ namespace SharepointLibrary
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
                         urlLength = urlLength - (urlString.Substring(urlString.LastIndexOf("/") + 1)).Length;
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     }
                 }
@@ -451,8 +451,8 @@ namespace SharepointLibrary
                 queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + SecurityElement.Escape(testDestinationPath) + "</Value></Contains></Where>";
                 viewFields.InnerXml = "<FieldRef Name=\"ows_Editor\" />";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
-                XmlNode siteNode = listObject.GetList(siteName);
-                listID = siteNode.Attributes["ID"].Value;
+                XmlNode listNode = listObject.GetList(listUrlName);
+                listID = listNode.Attributes["ID"].Value;
                 XmlNode ndResult = listObject.GetListItems(listID, string.Empty, queryNode, null, string.Empty, queryOptions, null);
                 string errorText = null;
                 Exception ex_parseNode = parseXmlnode(ndResult, out errorText);
@@ -473,8 +473,8 @@ namespace SharepointLibrary
                     {
                         try
                         {
-                            string folderName = objUpdatedNode.Attributes["ows_LinkFilename"].Value.ToString();
-                            if (Path.GetFileName(sourcePath) == folderName)
+                            string itemFileName = objUpdatedNode.Attributes["ows_LinkFilename"].Value.ToString();
+                            if (Path.GetFileName(sourcePath) == itemFileName)
                             {
                                 itemID = objUpdatedNode.Attributes["ows_ID"].Value.ToString();
                                 break;
@@ -573,7 +573,7 @@ namespace SharepointLibrary
         public static Error UnsetReadOnly(string userName, string password, string destinationPath, out bool updateStatus)
         {
             Error errObject = null;
-            string siteName = null;
+            string listUrlName = null;
             string listID = null;
 
             string urlString = destinationPath;
@@ -595,7 +595,7 @@ namespace SharepointLibrary
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
                         urlLength = urlLength - (urlString.Substring(urlString.LastIndexOf("/") + 1)).Length;
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     }
                 }
@@ -610,9 +610,9 @@ namespace SharepointLibrary
             listObject.Url = urlString + "_vti_bin/lists.asmx";
             try
             {
-                XmlNode siteNode = listObject.GetList(siteName);
-                listID = siteNode.Attributes["ID"].Value;
-                string listVersion = siteNode.Attributes["Version"].Value;
+                XmlNode listNode = listObject.GetList(listUrlName);
+                listID = listNode.Attributes["ID"].Value;
+                string listVersion = listNode.Attributes["Version"].Value;
                 updateFields = @"<Method ID='1'>
                                       <Field ColName='tp_Modified' RowOrdinal='0' ReadOnly='FALSE' Type='DateTime' Name='Modified' DisplayName='Modified' StorageTZ='TRUE' SourceID='http://schemas.microsoft.com/sharepoint/v3' StaticName='Modified' FromBaseType='TRUE' />
                                    </Method>
@@ -663,7 +663,7 @@ namespace SharepointLibrary
         public static Error SetReadOnly(string userName, string password, string destinationPath, out bool updateStatus)
         {
             Error errObject = null;
-            string siteName = null;
+            string listUrlName = null;
             string listID = null;
 
             string urlString = destinationPath;
@@ -685,7 +685,7 @@ namespace SharepointLibrary
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
                         urlLength = urlLength - (urlString.Substring(urlString.LastIndexOf("/") + 1)).Length;
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     }
                 }
@@ -700,8 +700,8 @@ namespace SharepointLibrary
             listObject.Url = urlString + "_vti_bin/lists.asmx";
             try
             {
-                XmlNode siteNode = listObject.GetList(siteName);
-                listID = siteNode.Attributes["ID"].Value;
+                XmlNode listNode = listObject.GetList(listUrlName);
+                listID = listNode.Attributes["ID"].Value;
                 updateFields = @"<Method ID='1'>
                                       <Field ColName='tp_Modified' RowOrdinal='0' ReadOnly='TRUE' Type='DateTime' Name='Modified' DisplayName='Modified' StorageTZ='TRUE' SourceID='http://schemas.microsoft.com/sharepoint/v3' StaticName='Modified' FromBaseType='TRUE' />
                                    </Method>
@@ -800,14 +800,14 @@ namespace SharepointLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void deleteDummyFile(string userName, string password, string sourcePath, string destinationPath)
         {
-            string siteName = null;
+            string listUrlName = null;
             string listID = null;
 
             string urlString = destinationPath;
             bool updateStatus = false;
             Error errorObj = null;
             int urlLength = urlString.Length;
-            // Same upward walk as in UpdateCreatedModifiedDate; siteName ends as the list name.
+            // Same upward walk as in UpdateCreatedModifiedDate; listUrlName ends as the list name.
             while (urlLength > 0)
             {
                 try
@@ -821,7 +821,7 @@ namespace SharepointLibrary
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
                         urlLength = urlLength - (urlString.Substring(urlString.LastIndexOf("/") + 1)).Length;
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     }
                 }
@@ -846,8 +846,8 @@ namespace SharepointLibrary
                 queryNode.InnerXml = "<Where><Contains><FieldRef Name='FileRef' /><Value Type='Text'>" + SecurityElement.Escape(testDestinationPath) + "</Value></Contains></Where>";
                 viewFields.InnerXml = "<FieldRef Name=\"ows_Editor\" />";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
-                XmlNode siteNode = listObject.GetList(siteName);
-                listID = siteNode.Attributes["ID"].Value;
+                XmlNode listNode = listObject.GetList(listUrlName);
+                listID = listNode.Attributes["ID"].Value;
                 XmlNode ndResult = listObject.GetListItems(listID, string.Empty, queryNode, null, string.Empty, queryOptions, null);
                 string errorText = null;
                 Exception ex_parseNode = parseXmlnode(ndResult, out errorText);
@@ -866,8 +866,8 @@ namespace SharepointLibrary
                     {
                         try
                         {
-                            string folderName = objUpdatedNode.Attributes["ows_LinkFilename"].Value.ToString();
-                            if (Path.GetFileName(sourcePath) == folderName)
+                            string itemFileName = objUpdatedNode.Attributes["ows_LinkFilename"].Value.ToString();
+                            if (Path.GetFileName(sourcePath) == itemFileName)
                             {
                                 itemID = objUpdatedNode.Attributes["ows_ID"].Value.ToString();
                                 break;
@@ -994,7 +994,7 @@ namespace SharepointLibrary
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static Error GetListData(string userName, string password, string url, IsList isList, out XmlNode resultantListNode, out bool result)
         {
-            string siteName = null;
+            string listUrlName = null;
             string urlString = url;            
             XmlDocument doc = new XmlDocument();
             ErrorObj = null;
@@ -1006,7 +1006,7 @@ namespace SharepointLibrary
                 try
                 {
                     urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
-                    siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                    listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                     urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     PrinoVex.Migration.Sharepoint.ServerLists.Lists listObject = new PrinoVex.Migration.Sharepoint.ServerLists.Lists();                    
                     listObject.PreAuthenticate = true;
@@ -1020,7 +1020,7 @@ namespace SharepointLibrary
                             string listName = objList.Attributes["Title"].Value;
                             // The URL segment is compared with Title, the display name, exactly
                             // and case-sensitively.
-                            if (Convert.ToInt32(objList.Attributes["ServerTemplate"].Value) == DocumentLibrary && listName.Equals(siteName))
+                            if (Convert.ToInt32(objList.Attributes["ServerTemplate"].Value) == DocumentLibrary && listName.Equals(listUrlName))
                             {
                                 XmlNode listData = listObject.GetListItems(objList.Attributes["Title"].Value, string.Empty, null, null, string.Empty, null, null);
                                 resultantListNode = listData;
@@ -1150,8 +1150,8 @@ namespace SharepointLibrary
                     {
                         try
                         {
-                            string folderName = objUpdatedNode.Attributes["ows_FileRef"].Value.ToString();
-                            string[] arrFolders = folderName.Split('#');
+                            string fileRef = objUpdatedNode.Attributes["ows_FileRef"].Value.ToString();
+                            string[] arrFolders = fileRef.Split('#');
                             string requiredFolder = arrFolders[arrFolders.Length - 1];
                             requiredFolder = requiredFolder.Substring(0, requiredFolder.LastIndexOf("/") + 1);
                             if (requiredFolder.Equals(testURL))
@@ -1191,7 +1191,7 @@ namespace SharepointLibrary
         {
             result = false;
             string urlString = url;
-            string siteName = null;
+            string listUrlName = null;
             ErrorObj = null;
             XmlNode listNode;
             PrinoVex.Migration.Sharepoint.ServerLists.Lists listObject = new PrinoVex.Migration.Sharepoint.ServerLists.Lists();
@@ -1215,7 +1215,7 @@ namespace SharepointLibrary
                     try
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                         listObject.PreAuthenticate = true;
                         listObject.Credentials = new NetworkCredential(userName, password);
@@ -1234,7 +1234,7 @@ namespace SharepointLibrary
                 // the one at this location.
                 queryNode.InnerXml = "<Where><And><Eq><FieldRef Name='FileLeafRef' /><Value Type='Text'>" + SecurityElement.Escape(folderName) + "</Value></Eq><Eq><FieldRef Name='FSObjType' /><Value Type='Text'>1</Value></Eq></And></Where>";
                 queryOptions.InnerXml = "<ViewAttributes Scope=\"RecursiveAll\"/>";
-                XmlNode resultantList = listObject.GetListItems(siteName, string.Empty, queryNode, null, string.Empty, queryOptions, null);
+                XmlNode resultantList = listObject.GetListItems(listUrlName, string.Empty, queryNode, null, string.Empty, queryOptions, null);
                 //Match the list
                 foreach (XmlNode objList in resultantList.ChildNodes)
                 {
@@ -1376,7 +1376,7 @@ namespace SharepointLibrary
         {
             ErrorObj = null;            
             resultantNode   = null;
-            string siteName = null;
+            string listUrlName = null;
             string urlString = url;
             result = false;
             int urlLength = urlString.Length;
@@ -1393,7 +1393,7 @@ namespace SharepointLibrary
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
                         urlLength = urlLength - (urlString.Substring(urlString.LastIndexOf("/") + 1)).Length;
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     }
                 }
@@ -1408,12 +1408,12 @@ namespace SharepointLibrary
                 listObject.PreAuthenticate = true;
                 listObject.Credentials = new NetworkCredential(userName, password);
                 listObject.Url = urlString + "_vti_bin/lists.asmx";
-                XmlNode siteNode = listObject.GetList(siteName);
-                XmlAttribute listVersion = siteNode.Attributes["Version"];
-                XmlAttribute listName = siteNode.Attributes["Name"];
+                XmlNode listNode = listObject.GetList(listUrlName);
+                XmlAttribute listVersion = listNode.Attributes["Version"];
+                XmlAttribute listName = listNode.Attributes["Name"];
                 XmlDocument doc = new XmlDocument();
                 resultantNode = doc.CreateNode(XmlNodeType.Element, "Root", "");
-                foreach (XmlNode listFields in siteNode.ChildNodes)
+                foreach (XmlNode listFields in listNode.ChildNodes)
                 {
                     foreach (XmlNode objFields in listFields)
                     {
@@ -1483,7 +1483,7 @@ namespace SharepointLibrary
         public static Error UpdateListView(string userName, string password, string url, Dictionary<string, ListColumnMetaData> obj_ListColumnMetaData, out bool result)
         {
             ErrorObj = null;
-            string siteName = null;
+            string listUrlName = null;
             string urlString = url;
             result = false;
             int urlLength = urlString.Length;
@@ -1500,7 +1500,7 @@ namespace SharepointLibrary
                     {
                         urlString = urlString.Substring(0, urlString.LastIndexOf("/"));
                         urlLength = urlLength - (urlString.Substring(urlString.LastIndexOf("/") + 1)).Length;
-                        siteName = urlString.Substring((urlString.LastIndexOf("/") + 1));
+                        listUrlName = urlString.Substring((urlString.LastIndexOf("/") + 1));
                         urlString = urlString.Substring(0, (urlString.LastIndexOf("/") + 1));
                     }
                 }
@@ -1515,19 +1515,19 @@ namespace SharepointLibrary
                 listObject.PreAuthenticate = true;
                 listObject.Credentials = new NetworkCredential(userName, password);
                 listObject.Url = urlString + "_vti_bin/lists.asmx";
-                XmlNode siteNode = listObject.GetList(siteName);
+                XmlNode listNode = listObject.GetList(listUrlName);
                 //http://msdn.microsoft.com/en-us/library/lists.lists.updatelist.aspx
                 //Storing version of existing list. Used while updating list columns.
-                XmlAttribute listVersion = siteNode.Attributes["Version"];
-                XmlAttribute listName = siteNode.Attributes["Name"];
+                XmlAttribute listVersion = listNode.Attributes["Version"];
+                XmlAttribute listName = listNode.Attributes["Name"];
                 XmlDocument doc = new XmlDocument();
                 XmlNode fieldsToAdd = doc.CreateNode(XmlNodeType.Element, "List", "");
                 XmlAttribute Title = (XmlAttribute)doc.CreateNode(XmlNodeType.Attribute, "Title", "");
                 XmlAttribute Description = (XmlAttribute)doc.CreateNode(XmlNodeType.Attribute, "Description", "");
                 XmlNode listUpdateFields = doc.CreateNode(XmlNodeType.Element, "Fields", "");
                 // Title and Description are sent back unchanged as the list properties.
-                Title.Value = siteNode.Attributes["Title"].Value;
-                Description.Value = siteNode.Attributes["Description"].Value;
+                Title.Value = listNode.Attributes["Title"].Value;
+                Description.Value = listNode.Attributes["Description"].Value;
                 fieldsToAdd.Attributes.Append(Title);
                 fieldsToAdd.Attributes.Append(Description);
                 string newColumns = null;
@@ -1619,7 +1619,7 @@ namespace SharepointLibrary
                 listObject.PreAuthenticate = true;
                 listObject.Credentials = new NetworkCredential(userName, password);
                 listObject.Url = url + "_vti_bin/lists.asmx";
-                XmlNode siteNode = listObject.AddList(listName, "", DocumentLibrary);
+                XmlNode listNode = listObject.AddList(listName, "", DocumentLibrary);
                 result = true;
             }
             catch (Exception ex)
