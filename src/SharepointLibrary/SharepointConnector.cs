@@ -999,7 +999,7 @@ namespace SharepointLibrary
             XmlDocument doc = new XmlDocument();
             ErrorObj = null;
             // This empty element is what the caller gets when nothing matches.
-            resultantListNode = doc.CreateNode(XmlNodeType.Element, "ListNode", ""); ;
+            resultantListNode = doc.CreateNode(XmlNodeType.Element, "ListNode", "");
             result = false;
             if (isList == IsList.YES)
             {
@@ -1112,7 +1112,7 @@ namespace SharepointLibrary
             XmlDocument doc = new XmlDocument();
             string urlString = url;
             string folder = null;
-            resultantListNode = doc.CreateNode(XmlNodeType.Element, "FolderNode", ""); ;
+            resultantListNode = doc.CreateNode(XmlNodeType.Element, "FolderNode", "");
             result = false;
             XmlNode listNode;
             while (urlString.Length > 0)
