@@ -1621,32 +1621,29 @@ namespace QUARENOR.Migration.Sharepoint
                     string rootFolderName = Path.GetFileName(jobCreationFolderPath);
                     //Create RootFolder
                     string currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
-                    lock (existingFolderPaths)
+                    if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                     {
-                        if (!existingFolderPaths.Contains(currentFolderPathToCreate))
+                        bool isFolderCreated;
+                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out isFolderCreated);
+                        if (!isFolderCreated)
                         {
-                            bool isFolderCreated;
-                            SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, rootFolderName, out isFolderCreated);
-                            if (!isFolderCreated)
+                            if (err != null)
                             {
-                                if (err != null)
+                                ExceptionLogger.LogInformation("Error: create root folder=" + rootFolderName);
+                                try
                                 {
-                                    ExceptionLogger.LogInformation("Error: create root folder=" + rootFolderName);
-                                    try
-                                    {
-                                        ExceptionLogger.LogInformation("Job Status->upload->CreateFolder->" + err.Message);
-                                    }
-                                    catch (Exception ex)
-                                    {
-                                        ExceptionLogger.LogInformation("JobStatus->startUploadThread()->createRootFolder->errObj is null");
-                                        ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
-                                    }
+                                    ExceptionLogger.LogInformation("Job Status->upload->CreateFolder->" + err.Message);
+                                }
+                                catch (Exception ex)
+                                {
+                                    ExceptionLogger.LogInformation("JobStatus->startUploadThread()->createRootFolder->errObj is null");
+                                    ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
                                 }
                             }
-                            currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
-                            existingFolderPaths.Add(currentFolderPathToCreate);
-
                         }
+                        currentFolderPathToCreate = destinationPathTilRoot + rootFolderName + "/";
+                        existingFolderPaths.Add(currentFolderPathToCreate);
+
                     }
                     destinationPathTilRoot = currentFolderPathToCreate;
 
@@ -1660,28 +1657,25 @@ namespace QUARENOR.Migration.Sharepoint
                                 string subFolderName = Path.GetFileName(subFolders[i]);
                                 currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
 
-                                lock (existingFolderPaths)
+                                if (!existingFolderPaths.Contains(currentFolderPathToCreate))
                                 {
-                                    if (!existingFolderPaths.Contains(currentFolderPathToCreate))
+                                    bool isFolderCreated;
+                                    SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out isFolderCreated);
+                                    if (!isFolderCreated)
                                     {
-                                        bool isFolderCreated;
-                                        SharepointLibrary.Error err = SharepointLibrary.SharepointConnector.CreateFolder(SharepointLibrary.SharepointConnector.UserName, SharepointLibrary.SharepointConnector.Password, destinationPathTilRoot, subFolderName, out isFolderCreated);
-                                        if (!isFolderCreated)
+                                        ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
+                                        try
                                         {
-                                            ExceptionLogger.LogInformation("Error: create sub folder=" + subFolderName);
-                                            try
-                                            {
-                                                ExceptionLogger.LogInformation("Job Status->upload->CreateSubFolder->" + err.Message);
-                                            }
-                                            catch (Exception ex)
-                                            {
-                                                ExceptionLogger.LogInformation("JobStatus->startUploadThread()->CreateSubFolder->errObj is null");
-                                                ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
-                                            }
+                                            ExceptionLogger.LogInformation("Job Status->upload->CreateSubFolder->" + err.Message);
                                         }
-                                        currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
-                                        existingFolderPaths.Add(currentFolderPathToCreate);
+                                        catch (Exception ex)
+                                        {
+                                            ExceptionLogger.LogInformation("JobStatus->startUploadThread()->CreateSubFolder->errObj is null");
+                                            ExceptionLogger.LogError("JobStatus", "startUploadThread", ex);
+                                        }
                                     }
+                                    currentFolderPathToCreate = destinationPathTilRoot + subFolderName + "/";
+                                    existingFolderPaths.Add(currentFolderPathToCreate);
                                 }
                                 destinationPathTilRoot = currentFolderPathToCreate;
                             }
