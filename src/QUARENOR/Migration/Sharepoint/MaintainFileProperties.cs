@@ -171,6 +171,7 @@ namespace QUARENOR.Migration.Sharepoint
             int columnCount = dataGridView_Files.Columns.Count;
             AddColumn objAddColumn = new AddColumn(dataGridView_Files, ref g_colNameWithValue);
             objAddColumn.ShowDialog();
+            objAddColumn.Dispose();
 
             // The dialog adds the column itself; its cells start with its default value.
             for (int i = columnCount; i < dataGridView_Files.Columns.Count; i++)

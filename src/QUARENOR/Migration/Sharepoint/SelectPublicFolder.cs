@@ -272,6 +272,7 @@ namespace QUARENOR.Migration.Sharepoint
                 ObjectHolder.obj_boolExchangeLoginStatus=false;
                 ServerLoginForm objLoginForm = new ServerLoginForm(ref m_session, m_serverName, treeView_Folders);
                 objLoginForm.ShowDialog();
+                objLoginForm.Dispose();
                 if (ObjectHolder.obj_boolExchangeLoginStatus)
                 {
                     // A new login drops the cached rows, the grid and the folder and item picks
@@ -328,6 +329,7 @@ namespace QUARENOR.Migration.Sharepoint
             {
                 Processing frm = new Processing();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {

@@ -326,6 +326,7 @@ namespace QUARENOR.Migration.Sharepoint
 
             SharePointLoginForm objSharepointLogin = new SharePointLoginForm(txt_SharepointUrl.Text, this);
             objSharepointLogin.ShowDialog();
+            objSharepointLogin.Dispose();
 
             if (!string.IsNullOrEmpty(SharepointLibrary.SharepointConnector.UserName)
                                                 && !string.IsNullOrEmpty(SharepointLibrary.SharepointConnector.Password))
